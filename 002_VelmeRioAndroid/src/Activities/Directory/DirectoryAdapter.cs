@@ -1,0 +1,172 @@
+using Android.Content;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.Views;
+using Android.Widget;
+using JalvaTra.Api.Enums;
+using VelmeRio.Android.Constants;
+using VelmeRio.Shared.Http;
+using VelmeRio.Shared.Model;
+using VelmeRio.Shared.Model.Extensions;
+using VelmeRio.Shared.Model.Menu;
+using Bumptech.Glide;
+using System;
+using System.Collections.Generic;
+
+namespace VelmeRio.Android.Activities.Directory
+{
+    /// <summary>
+    /// The Q and later path uses BlendModeColorFilter; older versions use the PorterDuff overload.
+    /// </summary>
+    public static class PlaceholderHelper
+    {
+        public static Drawable GetDrawable(global::Android.Content.Context context)
+        {
+            var drawable = context.GetDrawable(VelmeRio.Android.Resource.Drawable.placeholder_image);
+            if ((int)global::Android.OS.Build.VERSION.SdkInt >= (int)global::Android.OS.BuildVersionCodes.Q)
+            {
+                drawable.SetColorFilter(new BlendModeColorFilter(VelmeRio.Android.Constants.HomeColours.PlaceholderColor, BlendMode.Overlay));
+            }
+            else
+            {
+                drawable.SetColorFilter(VelmeRio.Android.Constants.HomeColours.PlaceholderColor, PorterDuff.Mode.Overlay);
+            }
+            return drawable;
+        }
+    }
+
+    /// <summary>
+    /// Lists directory pages as thumbnail rows, with wide banner rows mixed in.
+    /// </summary>
+    public class DirectoryAdapter : BaseAdapter<IPageWithThumb>
+    {
+        private readonly IMenu _menu;
+        private readonly IList<IPageWithThumb> _thumbnailItems;
+        private readonly Context _context;
+
+        private bool HasTopPick => (_menu as ITopPickMenu)?.HasTopPick ?? false;
+
+        public DirectoryAdapter(Context context, IMenu menu)
+        {
+            _context = context;
+            _menu = menu;
+            // With a top pick the list comes from PagesWithTopPick, so position 0 is the top pick.
+            _thumbnailItems = HasTopPick
+                ? (_menu as ITopPickMenu)?.PagesWithTopPick
+                : _menu.Pages;
+        }
+
+        public override long GetItemId(int position)
+        {
+            return position;
+        }
+
+        /// <summary>
+        /// Banner rows use a different layout, so they are reported as their own type to stop
+        /// ListView recycling one kind into the other.
+        /// </summary>
+        public override int GetItemViewType(int position)
+        {
+            var item = this[position];
+
+            if (item is IUrlBanner urlBanner && urlBanner.DisplayType == DisplayType.Banner)
+            {
+                return (int)ViewType.Banner;
+            }
+
+            return (int)ViewType.Default;
+        }
+
+        public override int ViewTypeCount
+        {
+            // Must match the number of ViewType values.
+            get => 2;
+        }
+
+        enum ViewType
+        {
+            Default,
+            Banner
+        }
+
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            var item = this[position];
+            if (item is IUrlBanner urlBanner && urlBanner.DisplayType == DisplayType.Banner)
+            {
+                return GetBannerView(urlBanner, convertView, parent);
+            }
+
+            var view = convertView ?? LayoutInflater.From(_context).Inflate(Resource.Layout.GridItem, parent, false);
+
+            var topPicksLabel = view.FindViewById<TextView>(Resource.Id.topPicksLabel);
+            // The label is shown only on the first row; it is hidden explicitly because recycled
+            // views may still show it.
+            if (HasTopPick && position == 0)
+            {
+                topPicksLabel.Text = ApiModel.AppSetting.GetTopPickLabel();
+                topPicksLabel.SetTextColor(HomeColours.TopPicksLabelColor);
+                topPicksLabel.Visibility = ViewStates.Visible;
+            }
+            else
+            {
+                topPicksLabel.Visibility = ViewStates.Gone;
+            }
+
+            var titleView = view.FindViewById<TextView>(Resource.Id.itemTitle);
+            var descriptionView = view.FindViewById<TextView>(Resource.Id.itemDescription);
+            titleView.Text = item.Name;
+            descriptionView.Text = item.Description;
+
+            var imageView = view.FindViewById<ImageView>(Resource.Id.itemThumbnail);
+            var placeholder = PlaceholderHelper.GetDrawable(_context);
+            // An empty id means no thumbnail; the placeholder is set directly so a recycled view
+            // does not keep an old image.
+            if (item.ThumbnailId != Guid.Empty)
+            {
+                var url = UrlHelper.GetStorageUrlFor(item.ThumbnailId);
+                    
+                Glide.With(_context).Load(url).Placeholder(placeholder).Into(imageView);
+            }
+            else
+            {
+                imageView.SetImageDrawable(placeholder);
+            }
+
+            return view;
+        }
+
+        private View GetBannerView(IUrlBanner banner, View convertView, ViewGroup parent)
+        {
+            var view = convertView ?? LayoutInflater.From(_context).Inflate(Resource.Layout.UrlBanner, parent, false);
+            var imageView = view.FindViewById<ImageView>(Resource.Id.bannerImage);
+
+            var displayMetrics = _context.Resources.DisplayMetrics;
+            var width = displayMetrics.WidthPixels;
+            // A 1080 px wide screen gives a banner about 285 px high.
+            var ratio = 3.78f;
+            var height = width * (1 / ratio);
+            imageView.LayoutParameters.Height = (int)height;
+
+            var blobId = banner.UrlBannerDto?.BlobId;
+            // With no image id the view is returned without loading a new image.
+            if (blobId != null && blobId != Guid.Empty)
+            {
+                var url = UrlHelper.GetStorageUrlFor(blobId.Value);
+                Glide.With(_context).Load(url).Into(imageView);
+            }
+
+            return view;
+        }
+
+        public override int Count
+        {
+            get
+            {
+                return _thumbnailItems.Count;
+            }
+        }
+
+        public override IPageWithThumb this[int position] => _thumbnailItems[position];
+    }
+}

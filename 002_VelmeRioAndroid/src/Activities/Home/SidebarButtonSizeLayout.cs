@@ -1,0 +1,73 @@
+using Android.App;
+using Android.Graphics.Drawables;
+using Android.Views;
+using Android.Widget;
+using VelmeRio.Android.Helpers;
+using VelmeRio.Shared.Model;
+using Java.Lang;
+
+namespace VelmeRio.Android.Activities.Home
+{
+    /// <summary>
+    /// One-shot layout listener: button heights are only known after the first layout pass.
+    /// </summary>
+    public class SidebarButtonSizeLayout : Object, ViewTreeObserver.IOnGlobalLayoutListener
+    {
+        private readonly Activity _activity;
+
+        public SidebarButtonSizeLayout(Activity activity)
+        {
+            _activity = activity;
+        }
+
+        public void OnGlobalLayout()
+        {
+            LayoutButtonImages();
+            // Removed after the first run so icons are not resized again on every later layout.
+            RemoveLayoutObserver();
+        }
+
+        private void LayoutButtonImages()
+        {
+            var targetButton = _activity.FindViewById<Button>(Resource.Id.home_button_1);
+            // All buttons are sized from the first button's height, so they are assumed to share
+            // one height.
+            var buttonHeight = targetButton.Height;
+
+            // With a 100 px button the icon is 60 px and the gap and left padding are 20 px each.
+            var iconSize = (int)(buttonHeight * 0.6f);
+            var iconPadding = (int)(buttonHeight * 0.2f);
+            var sidePadding = _activity.DpToPx(8);
+
+            // At most six buttons exist in the layout, so further model entries are ignored.
+            for (var b = 0; b < ApiModel.HomeScreenButtons.Count && b < 6; b++)
+            {
+                var resourceIdString = $"home_button_{b + 1}";
+                var resourceId = _activity.Resources.GetIdentifier(resourceIdString, "id", _activity.PackageName);
+
+                var button = _activity.FindViewById<Button>(resourceId);
+                var model = ApiModel.HomeScreenButtons[b];
+                // A missing or zero icon id falls back to icon 1.
+                var iconId = model.Icon ?? 1;
+                if (iconId == 0)
+                {
+                    iconId = 1;
+                }
+
+                var drawable = IconHelper.GetIconDrawable(_activity, iconId);
+                drawable.SetBounds(0, 0, iconSize, iconSize);
+
+                button.SetCompoundDrawables(drawable, null, null, null);
+                button.CompoundDrawablePadding = iconPadding;
+                button.SetPadding(iconPadding, 0, sidePadding, 0);
+            }
+        }
+
+        private void RemoveLayoutObserver()
+        {
+            var container = _activity.FindViewById<LinearLayout>(Resource.Id.sidebarButtonContainer);
+            var observer = container.ViewTreeObserver;
+            observer.RemoveOnGlobalLayoutListener(this);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace VelmeRio.Shared.Interfaces
+{
+	/// <summary>
+	/// Supplies the platform's build version string.
+	/// </summary>
+	public interface IBuildVersion
+	{
+		string Get();
+	}
+}
