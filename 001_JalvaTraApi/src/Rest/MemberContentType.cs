@@ -9,6 +9,7 @@ namespace JalvaTra.Api.Rest
         Url = 1,
         Pdf = 2,
         Profile = 3,
-        SignOut = 4
+        SignOut = 4,
+        HtmlCode = 5
     }
 }

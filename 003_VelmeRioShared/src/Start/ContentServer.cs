@@ -16,7 +16,7 @@ namespace VelmeRio.Shared.Start
         /// <summary>
         /// A recommended update is not treated as an error, so the app continues with the content.
         /// </summary>
-        public static bool HasError => ErrorCode != ContentErrorType.NoError && ErrorCode != ContentErrorType.RecommendUpdate;
+        public static bool HasError => ErrorCode != ContentErrorType.None && ErrorCode != ContentErrorType.RecommendUpdate;
         public static ContentErrorType ErrorCode;
 
         /// <summary>

@@ -1,0 +1,7 @@
+namespace JalvaTra.Api
+{
+    public class AboutDto
+    {
+
+    }
+}

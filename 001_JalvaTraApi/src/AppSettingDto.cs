@@ -1,0 +1,7 @@
+namespace JalvaTra.Api
+{
+    public class AppSettingDto
+    {
+        public string TopPicksLabel { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace JalvaTra.Api
+{
+    public class HomeScreenDto
+    {
+        public IList<HomeScreenButtonDto> HomeScreenButtons { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace JalvaTra.Api
+{
+    public class PhotoDto
+    {
+        public Guid ImageId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace JalvaTra.Api
+{
+    public class PulloutMenuDto
+    {
+        public IList<PulloutMenuItemDto> PulloutMenuItems { get; set; }
+    }
+}

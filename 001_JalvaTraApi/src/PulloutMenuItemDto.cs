@@ -1,0 +1,10 @@
+using JalvaTra.Api.Enums;
+
+namespace JalvaTra.Api
+{
+    public class PulloutMenuItemDto
+    {
+        public PulloutMenuItemType Type { get; set; }
+        public string Label { get; set; }
+    }
+}

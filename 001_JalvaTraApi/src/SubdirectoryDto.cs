@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace JalvaTra.Api
+{
+    public class SubdirectoryDto : DirectoryItemDto
+    {
+        public Guid Id { get; set; }
+        public string Name { get; set; }
+        public string ShortDescription { get; set; }
+        public Guid ThumbnailId { get; set; }
+        public IList<DirectoryItemDto> Children { get; set; }
+    }
+}
