@@ -1,6 +1,12 @@
 using System.IO;
 using System.Net.Http;
+using VelmeRio.Shared;
 using VelmeRio.Shared.Interfaces;
+using VelmeRio.Shared.Model;
+using VelmeRio.Shared.Start;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace VelmeRio.Tests
 {
@@ -11,17 +17,33 @@ namespace VelmeRio.Tests
         private static readonly HttpClient Client = new HttpClient();
         private string _token;
 
+        public static string Version = "1.1.0";
+        private static ContentServerHost _server;
+
+        /// <summary>Installs the platform and points the app at an in-process content server.</summary>
         public static void Install()
         {
+            _server ??= new ContentServerHost();
+            Settings.InitialUrl = ContentServerHost.Url + "/";
+            Settings.AppId = "10000000-0000-0000-0000-000000000001";
+            Version = "1.1.0";
+            ContentServer.ErrorCode = ContentErrorType.None;
+            Server.RedirectUrl = null;
             var platform = new Platform();
+            // A fresh device each time: no cached package, files, bookmarks or built model.
+            if (Directory.Exists(Root)) Directory.Delete(Root, true);
             Directory.CreateDirectory(Root);
+            ApiModel.Initialized = false;
+            ItemLookup.Items.Clear();
+            ItemLookup.Containers.Clear();
+            ItemLookup.Listings.Clear();
             Resolver.BuildVersion = platform;
             Resolver.FolderPath = platform;
             Resolver.HttpClientProvider = platform;
             Resolver.TokenStorage = platform;
         }
 
-        public string Get() => "1.0.0";
+        public string Get() => Version;
         public string BookmarkFolder => Root;
         public string PackageFolder => Root;
         public string CacheFolder => Root;
@@ -30,5 +52,16 @@ namespace VelmeRio.Tests
         public void Save(string token) => _token = token;
         public string Load() => _token;
         public void Delete() => _token = null;
+    }
+
+    /// <summary>The stand-in content server, started once for all tests.</summary>
+    public class ContentServerHost
+    {
+        public const string Url = "http://127.0.0.1:5091";
+
+        public ContentServerHost()
+        {
+            ContentServerStub.ContentServerApp.Start(Url, Path.Combine(System.AppContext.BaseDirectory, "data"));
+        }
     }
 }

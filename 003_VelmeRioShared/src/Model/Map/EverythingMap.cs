@@ -8,7 +8,7 @@ using VelmeRio.Shared.Model.Directories;
 namespace VelmeRio.Shared.Model.Map
 {
     /// <summary>
-    /// Builds one marker list for the whole map from every directory that has no home screen
+    /// Builds one marker list for the whole map from every directory that has a home screen
     /// button.
     /// </summary>
     public static class EverythingMap
@@ -30,9 +30,9 @@ namespace VelmeRio.Shared.Model.Map
 
                     foreach (var directory in ApiModel.DirectoryModels)
                     {
-                        // Directories reached from a home screen button are left out of this
+                        // Every directory reached from a home screen button is part of this
                         // combined map.
-                        if (ApiModel.HomeScreenButtons.All(x => x.DirectoryId != directory.Id))
+                        if (ApiModel.HomeScreenButtons.Any(x => x.DirectoryId == directory.Id))
                         {
 
                             if (directory.RootItem is IContainer container && container.ShowViewOnMap)
