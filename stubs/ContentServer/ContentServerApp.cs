@@ -3,6 +3,7 @@
 // content storage, sign-in, members' area, analytics, contest, GPS and push registration) from the
 // files in data/: server.json (apps, builds, members) and storage/ (the content package and files).
 using System.Collections.Concurrent;
+using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 
@@ -15,6 +16,7 @@ namespace ContentServerStub
         /// <summary>Every call the server took that changes nothing it serves, in order.</summary>
         public static readonly ConcurrentQueue<string> Received = new ConcurrentQueue<string>();
 
+        private static readonly JsonSerializerOptions Plain = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
         private static readonly ConcurrentDictionary<string, JsonNode> Tokens = new ConcurrentDictionary<string, JsonNode>();
 
         public static void Main(string[] args)
@@ -44,7 +46,7 @@ namespace ContentServerStub
             }
             void Record(string call, object body)
             {
-                var line = call + " " + JsonSerializer.Serialize(body);
+                var line = call + " " + JsonSerializer.Serialize(body, Plain);
                 Received.Enqueue(line);
                 Console.WriteLine(line);
             }

@@ -1,0 +1,91 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using JalvaTra.Api.Enums;
+using VelmeRio.Shared.FileSystem;
+using VelmeRio.Shared.Http;
+using VelmeRio.Shared.Model.Bookmarks;
+using VelmeRio.Shared.Model.Map;
+using VelmeRio.Shared.Model.Search;
+using VelmeRio.Shared.SignIn;
+using VelmeRio.Shared.Start;
+using Xunit;
+
+namespace VelmeRio.Tests
+{
+    public class ContentTests
+    {
+        private static readonly Guid HarbourCafe = new Guid("70000000-0000-0000-0000-000000000001");
+        private static readonly Guid LakeInn = new Guid("70000000-0000-0000-0000-000000000005");
+
+        [Fact]
+        public void BookmarksAreKeptAcrossStartsAndUnknownIdsAreDropped()
+        {
+            Platform.Install();
+            AppStart.Do();
+
+            BookmarkManager.ToggleBookmark(LakeInn);
+            BookmarkManager.ToggleBookmark(HarbourCafe);
+            BookmarkManager.ToggleBookmark(Guid.NewGuid());
+            File.AppendAllText(FilePath.BookmarkFile, Guid.NewGuid() + Environment.NewLine);
+            BookmarkManager.Initialize();
+
+            Assert.Equal(new[] { "Harbour Cafe", "Lake Inn" }, BookmarkManager.GetBookmarkedListings().Select(l => l.Name));
+            BookmarkManager.ToggleBookmark(LakeInn);
+            BookmarkManager.Initialize();
+            Assert.False(BookmarkManager.IsBookmarked(LakeInn));
+        }
+
+        [Fact]
+        public void SearchIgnoresCaseAndPutsTopPicksFirst()
+        {
+            Platform.Install();
+            AppStart.Do();
+
+            Assert.Equal(new[] { "Harbour Cafe", "Lake Inn" }, SearchHelper.DoSearch("COFFEE").Select(l => l.Name));
+            Assert.Empty(SearchHelper.DoSearch(" "));
+        }
+
+        [Fact]
+        public void TheEverythingMapGroupsThePinsOfEveryHomeDirectoryByColourAndIcon()
+        {
+            Platform.Install();
+            AppStart.Do();
+
+            var groups = EverythingMap.MapMarkers;
+
+            Assert.Equal(new[] { "#AA3300/3/3", "#0033AA/1/1" }, groups.Select(g => $"{g.Colour}/{g.Icon}/{g.MapMarkers.Count}"));
+        }
+
+        [Fact]
+        public async Task FilesAreDownloadedOnceIntoTheCacheAndMembersFilesNeedTheToken()
+        {
+            Platform.Install();
+            AppStart.Do();
+            var image = new Guid("30000000-0000-0000-0000-000000000001");
+
+            var data = await FileCache.DownloadAndGetFile(image);
+            Assert.Equal(data, File.ReadAllBytes(await FileCache.DownloadAndSaveFile(image)));
+
+            var pdf = new Guid("40000000-0000-0000-0000-000000000009");
+            Assert.False(File.Exists(await FileCache.DownloadAndSaveFileWithAuthHeader(pdf, "member_file/guide.pdf")));
+            await SignInManager.SignIn("member@example.com", "secret");
+            Assert.True(File.Exists(await FileCache.DownloadAndSaveFileWithAuthHeader(pdf, "member_file/guide.pdf")));
+        }
+
+        [Fact]
+        public void ClicksArePostedInTheBackground()
+        {
+            Platform.Install();
+            AppStart.Do();
+
+            Analytics.HomeButtonClick("Stay");
+            Analytics.ListingClick(LakeInn, ListingClickType.Map);
+
+            Assert.True(SpinWait.SpinUntil(() => ContentServerStub.ContentServerApp.Received.Count(r =>
+                r.Contains("\"Name\":\"Stay\"") || r.Contains(LakeInn.ToString())) == 2, 5000));
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System.Linq;
+using System.Threading.Tasks;
+using JalvaTra.Api.Rest;
+using VelmeRio.Shared.Interfaces;
+using VelmeRio.Shared.SignIn;
+using VelmeRio.Shared.Start;
+using Xunit;
+
+namespace VelmeRio.Tests
+{
+    public class SignInTests
+    {
+        [Fact]
+        public async Task SignInLoadsTheMembersAreaAndTheNextStartSignsInWithTheStoredToken()
+        {
+            Platform.Install();
+            AppStart.Do();
+
+            await SignInManager.SignIn("Member@example.com", "secret");
+
+            Assert.True(SignInManager.SignedIn);
+            Assert.Equal("Rivers", MemberData.MemberProfileDto.LastName);
+            Assert.Equal(new[] { MemberContentType.Profile, MemberContentType.Url, MemberContentType.Pdf, MemberContentType.SignOut },
+                MemberData.MemberContent.Select(m => m.Type));
+
+            SignInManager.SignInWithStoredToken();
+            Assert.True(SignInManager.SignedIn);
+
+            SignInManager.SignOut();
+            Assert.False(SignInManager.SignedIn);
+            Assert.Null(Resolver.TokenStorage.Load());
+        }
+
+        [Fact]
+        public async Task AWrongPasswordOrARejectedTokenLeavesTheMemberSignedOut()
+        {
+            Platform.Install();
+            AppStart.Do();
+
+            await SignInManager.SignIn("member@example.com", "wrong");
+            Assert.False(SignInManager.SignedIn);
+            Assert.Equal("The user name or password is incorrect.", SignInManager.ErrorMessage);
+
+            Resolver.TokenStorage.Save("expired");
+            SignInManager.SignInWithStoredToken();
+            Assert.False(SignInManager.SignedIn);
+            Assert.Null(Resolver.TokenStorage.Load());
+        }
+
+        [Fact]
+        public async Task ForgotPasswordSendsTheEscapedAddress()
+        {
+            Platform.Install();
+            AppStart.Do();
+
+            await SignInApi.SendForgotPassword("a+b@example.com");
+
+            Assert.Contains("ForgotPassword {\"appId\":\"10000000-0000-0000-0000-000000000001\",\"email\":\"a+b@example.com\"}",
+                ContentServerStub.ContentServerApp.Received);
+        }
+    }
+}
