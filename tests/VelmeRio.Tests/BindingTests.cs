@@ -1,0 +1,20 @@
+using Firebase.Installations;
+using Java.Interop;
+using Xunit;
+
+namespace VelmeRio.Tests
+{
+    public class BindingTests
+    {
+        [Fact]
+        public void FirebaseInstallationsCallsReachTheJavaSide()
+        {
+            var installations = FirebaseInstallations.Instance;
+
+            Assert.Same(installations, FirebaseInstallations.Instance);
+            Assert.Same(installations.GetId(), installations.GetId());
+            Assert.NotNull(installations.GetToken(true));
+            Assert.Contains("getToken(True)", JavaSide.CallsOf(installations));
+        }
+    }
+}
