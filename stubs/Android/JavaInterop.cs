@@ -186,6 +186,19 @@ namespace Java.Interop
 
         public JniObjectReference InvokeVirtualObjectMethod(string id, IJavaPeerable self, JniArgumentValue* args) =>
             new JniObjectReference(JavaSide.HandleOf(Call(id, self, args)));
+
+        public void InvokeVirtualVoidMethod(string id, IJavaPeerable self, JniArgumentValue* args) => Call(id, self, args);
+        public void InvokeNonvirtualVoidMethod(string id, IJavaPeerable self, JniArgumentValue* args) => Call(id, self, args);
+        public int InvokeVirtualInt32Method(string id, IJavaPeerable self, JniArgumentValue* args) => JavaSide.Value<int>(Call(id, self, args));
+        public int InvokeAbstractInt32Method(string id, IJavaPeerable self, JniArgumentValue* args) => JavaSide.Value<int>(Call(id, self, args));
+        public bool InvokeVirtualBooleanMethod(string id, IJavaPeerable self, JniArgumentValue* args) => JavaSide.Value<bool>(Call(id, self, args));
+
+        /// <summary>A Java constructor: the object is made here and its constructor call recorded by Finish.</summary>
+        public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* args) =>
+            new JniObjectReference(JavaSide.New(_members.JniPeerType.Name));
+
+        public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* args) =>
+            Call("<init>." + constructorSignature, self, args);
     }
 }
 

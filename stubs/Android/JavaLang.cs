@@ -17,17 +17,24 @@ namespace Java.Lang
 
         public Object(IntPtr handle, JniHandleOwnership transfer)
         {
-            Handle = handle;
-            JavaSide.Get(handle).Peer = this;
+            if (handle != IntPtr.Zero)
+                SetHandle(handle, transfer);
         }
 
-        public IntPtr Handle { get; }
+        public IntPtr Handle { get; private set; }
+
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+        {
+            Handle = value;
+            JavaSide.Get(value).Peer = this;
+        }
         public JniObjectReference PeerReference => new JniObjectReference(Handle);
         public virtual JniPeerMembers? JniPeerMembers => null;
         protected virtual IntPtr ThresholdClass => IntPtr.Zero;
         protected virtual Type ThresholdType => GetType();
 
-        public void Dispose() { }
+        public void Dispose() => Dispose(true);
+        protected virtual void Dispose(bool disposing) { }
 
         /// <summary>
         /// The managed peer of a Java object: the one it has, or a new T (its Invoker for an
