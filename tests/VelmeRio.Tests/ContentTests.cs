@@ -87,5 +87,21 @@ namespace VelmeRio.Tests
             Assert.True(SpinWait.SpinUntil(() => ContentServerStub.ContentServerApp.Received.Count(r =>
                 r.Contains("\"Name\":\"Stay\"") || r.Contains(LakeInn.ToString())) == 2, 5000));
         }
+
+        [Fact]
+        public async Task ContestEntriesGpsAndDeviceRegistrationReachTheServer()
+        {
+            Platform.Install();
+            AppStart.Do();
+
+            await ApiWrapper.EnterContest("Sam", "sam@example.com", "K0K 1A0");
+            await ApiWrapper.UpdateGps("token-1", ApiWrapper.Android, 44.1, -77.4);
+            await ApiWrapper.RegisterDevice("token-1", ApiWrapper.Android);
+
+            var received = ContentServerStub.ContentServerApp.Received;
+            Assert.Contains(received, r => r.StartsWith("EnterContest") && r.Contains("\"PostalCode\":\"K0K 1A0\""));
+            Assert.Contains(received, r => r.StartsWith("UpdateGps") && r.Contains("\"Latitude\":44.1"));
+            Assert.Contains("RegisterDevice {\"appId\":\"10000000-0000-0000-0000-000000000001\",\"deviceToken\":\"token-1\",\"deviceType\":\"Android\"}", received);
+        }
     }
 }
