@@ -48,6 +48,7 @@ namespace Java.Interop
     {
         public class JavaObject
         {
+            public IntPtr Handle;
             public string ClassName = "";
             public IJavaPeerable? Peer;
             public readonly Dictionary<string, object?> Fields = new Dictionary<string, object?>();
@@ -63,7 +64,7 @@ namespace Java.Interop
             lock (Objects)
             {
                 var handle = (IntPtr)(++_next);
-                Objects[handle] = new JavaObject { ClassName = className, Peer = peer };
+                Objects[handle] = new JavaObject { Handle = handle, ClassName = className, Peer = peer };
                 return handle;
             }
         }
@@ -138,8 +139,7 @@ namespace Java.Interop
             return types;
         }
 
-        internal static IntPtr HandleOf(object? value) =>
-            value is JavaObject o ? Objects.First(x => x.Value == o).Key : IntPtr.Zero;
+        internal static IntPtr HandleOf(object? value) => value is JavaObject o ? o.Handle : IntPtr.Zero;
 
         internal static T Value<T>(object? value) => value is T t ? t : default!;
     }

@@ -17,14 +17,15 @@ namespace VelmeRio.Tests
         private static readonly HttpClient Client = new HttpClient();
         private string _token;
 
+        public const string ServerUrl = "http://127.0.0.1:5091";
         public static string Version = "1.1.0";
-        private static ContentServerHost _server;
+        private static object _server;
 
         /// <summary>Installs the platform and points the app at an in-process content server.</summary>
         public static void Install()
         {
-            _server ??= new ContentServerHost();
-            Settings.InitialUrl = ContentServerHost.Url + "/";
+            _server ??= ContentServerStub.ContentServerApp.Start(ServerUrl, Path.Combine(System.AppContext.BaseDirectory, "data"));
+            Settings.InitialUrl = ServerUrl + "/";
             Settings.AppId = "10000000-0000-0000-0000-000000000001";
             Version = "1.1.0";
             ContentServer.ErrorCode = ContentErrorType.None;
@@ -33,14 +34,20 @@ namespace VelmeRio.Tests
             // A fresh device each time: no cached package, files, bookmarks or built model.
             if (Directory.Exists(Root)) Directory.Delete(Root, true);
             Directory.CreateDirectory(Root);
-            ApiModel.Initialized = false;
-            ItemLookup.Items.Clear();
-            ItemLookup.Containers.Clear();
-            ItemLookup.Listings.Clear();
+            ForgetModel();
             Resolver.BuildVersion = platform;
             Resolver.FolderPath = platform;
             Resolver.HttpClientProvider = platform;
             Resolver.TokenStorage = platform;
+        }
+
+        /// <summary>Drops the built model, so that the next AppStart.Do builds it again.</summary>
+        public static void ForgetModel()
+        {
+            ApiModel.Initialized = false;
+            ItemLookup.Items.Clear();
+            ItemLookup.Containers.Clear();
+            ItemLookup.Listings.Clear();
         }
 
         public string Get() => Version;
@@ -52,16 +59,5 @@ namespace VelmeRio.Tests
         public void Save(string token) => _token = token;
         public string Load() => _token;
         public void Delete() => _token = null;
-    }
-
-    /// <summary>The stand-in content server, started once for all tests.</summary>
-    public class ContentServerHost
-    {
-        public const string Url = "http://127.0.0.1:5091";
-
-        public ContentServerHost()
-        {
-            ContentServerStub.ContentServerApp.Start(Url, Path.Combine(System.AppContext.BaseDirectory, "data"));
-        }
     }
 }

@@ -25,10 +25,7 @@ namespace VelmeRio.Tests
 
             // The cached copy is what a second start builds from: mark it and start again.
             File.WriteAllText(FilePath.PackageFile, PackageStorage.ReadData().Replace("\"PackageNumber\": 1", "\"PackageNumber\": 7"));
-            ApiModel.Initialized = false;
-            ItemLookup.Items.Clear();
-            ItemLookup.Containers.Clear();
-            ItemLookup.Listings.Clear();
+            Platform.ForgetModel();
             AppStart.Do();
             Assert.Equal("8.0.7", ApiModel.PackageVersion);
         }
