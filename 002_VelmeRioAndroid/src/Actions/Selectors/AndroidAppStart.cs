@@ -19,29 +19,29 @@ namespace VelmeRio.Android.Actions.Selectors
                     Home.GoHome(activity);
                     break;
 
-                case ContentErrorType.GenericError:
+                case ContentErrorType.ServerCheck:
                     StartError.ShowError(activity, "Error", "Could not connect to the server. Please check your internet connection.");
                     break;
 
-                case ContentErrorType.ContentServerFailure:
+                case ContentErrorType.AppStart:
                     StartError.ShowError(activity, "Error", "Could not connect to the content server. Please check your internet connection.");
                     break;
 
-                case ContentErrorType.ImageDownloadFailed:
+                case ContentErrorType.StorageConnection:
                     StartError.ShowError(activity, "Error", "Could not connect to the image server. Please check your internet connection.");
                     break;
 
-                case ContentErrorType.ServerError:
+                case ContentErrorType.NoData:
                     StartError.ShowError(activity, "Error", "An error has occurred while retrieving data from the server. To resolve this issue please close the app and try again in a few hours.");
                     break;
 
                 // A mandatory update goes to ForceUpdate and a recommended one to RecommendUpdate;
                 // neither goes home from here.
-                case ContentErrorType.MandatoryUpdate:
+                case ContentErrorType.ForceUpdate:
                     ShowUpdateMessage.ForceUpdate(activity);
                     break;
 
-                case ContentErrorType.RecommendedUpdate:
+                case ContentErrorType.RecommendUpdate:
                     ShowUpdateMessage.RecommendUpdate(activity);
                     break;
 

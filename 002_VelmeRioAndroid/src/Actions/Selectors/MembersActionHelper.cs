@@ -13,15 +13,15 @@ namespace VelmeRio.Android.Actions.Selectors
         {
             switch (memberContentDto.Type)
             {
-                case MemberContentType.ContentLink:
+                case MemberContentType.Url:
                     Web.LaunchWebPage(activity, memberContentDto.Url);
                     break;
 
-                case MemberContentType.PdfFile:
+                case MemberContentType.Pdf:
                     Pdf.OpenSecurePdf(activity, memberContentDto.PdfId, memberContentDto.PdfHref);
                     break;
 
-                case MemberContentType.ViewProfile:
+                case MemberContentType.Profile:
                     MembersProfile.Open(activity);
                     break;
 

@@ -5,7 +5,7 @@ using Android.Views;
 using Android.Widget;
 using VelmeRio.Android.Constants;
 using VelmeRio.Android.Helpers;
-using VelmeRio.Shared.Model.Menu;
+using VelmeRio.Shared.Model.Directories.Interfaces;
 using Breadcrumbs = VelmeRio.Shared.Model.Extensions.Breadcrumbs;
 
 namespace VelmeRio.Android.Activities.Directory
@@ -16,9 +16,9 @@ namespace VelmeRio.Android.Activities.Directory
     public class BreadcrumbTrailCreator
     {
         private readonly Activity _activity;
-        private readonly IPage _page;
+        private readonly IDirectoryItem _page;
 
-        public static void CreateBreadCrumbs(Activity activity, IPage page)
+        public static void CreateBreadCrumbs(Activity activity, IDirectoryItem page)
         {
             var creator = new BreadcrumbTrailCreator(activity, page);
             creator.CreateBreadCrumbs();
@@ -40,7 +40,7 @@ namespace VelmeRio.Android.Activities.Directory
         private readonly Color _breadcrumbBackground = ColorHelper.GetColorFromHex("#EEEEEE");
         private readonly Color _breadcrumbText = ColorHelper.GetColorFromHex("#999999");
 
-        public BreadcrumbTrailCreator(Activity activity, IPage page)
+        public BreadcrumbTrailCreator(Activity activity, IDirectoryItem page)
         {
             _activity = activity;
             _page = page;

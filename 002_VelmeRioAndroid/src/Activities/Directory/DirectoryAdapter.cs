@@ -8,10 +8,11 @@ using VelmeRio.Android.Constants;
 using VelmeRio.Shared.Http;
 using VelmeRio.Shared.Model;
 using VelmeRio.Shared.Model.Extensions;
-using VelmeRio.Shared.Model.Menu;
+using VelmeRio.Shared.Model.Directories.Interfaces;
 using Bumptech.Glide;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace VelmeRio.Android.Activities.Directory
 {
@@ -38,22 +39,22 @@ namespace VelmeRio.Android.Activities.Directory
     /// <summary>
     /// Lists directory pages as thumbnail rows, with wide banner rows mixed in.
     /// </summary>
-    public class DirectoryAdapter : BaseAdapter<IPageWithThumb>
+    public class DirectoryAdapter : BaseAdapter<IDirectoryItem>
     {
-        private readonly IMenu _menu;
-        private readonly IList<IPageWithThumb> _thumbnailItems;
+        private readonly IContainer _menu;
+        private readonly IList<IDirectoryItem> _thumbnailItems;
         private readonly Context _context;
 
-        private bool HasTopPick => (_menu as ITopPickMenu)?.HasTopPick ?? false;
+        private bool HasTopPick => _menu.HasTopPick;
 
-        public DirectoryAdapter(Context context, IMenu menu)
+        public DirectoryAdapter(Context context, IContainer menu)
         {
             _context = context;
             _menu = menu;
             // With a top pick the list comes from PagesWithTopPick, so position 0 is the top pick.
             _thumbnailItems = HasTopPick
-                ? (_menu as ITopPickMenu)?.PagesWithTopPick
-                : _menu.Pages;
+                ? _menu.Items.Prepend(_menu.TopPick).ToList()
+                : _menu.Items;
         }
 
         public override long GetItemId(int position)
@@ -69,7 +70,7 @@ namespace VelmeRio.Android.Activities.Directory
         {
             var item = this[position];
 
-            if (item is IUrlBanner urlBanner && urlBanner.DisplayType == DisplayType.Banner)
+            if (item is IBanner urlBanner)
             {
                 return (int)ViewType.Banner;
             }
@@ -92,11 +93,12 @@ namespace VelmeRio.Android.Activities.Directory
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
             var item = this[position];
-            if (item is IUrlBanner urlBanner && urlBanner.DisplayType == DisplayType.Banner)
+            if (item is IBanner urlBanner)
             {
                 return GetBannerView(urlBanner, convertView, parent);
             }
 
+            var thumbnailItem = (IThumbnailItem)item;
             var view = convertView ?? LayoutInflater.From(_context).Inflate(Resource.Layout.GridItem, parent, false);
 
             var topPicksLabel = view.FindViewById<TextView>(Resource.Id.topPicksLabel);
@@ -116,15 +118,15 @@ namespace VelmeRio.Android.Activities.Directory
             var titleView = view.FindViewById<TextView>(Resource.Id.itemTitle);
             var descriptionView = view.FindViewById<TextView>(Resource.Id.itemDescription);
             titleView.Text = item.Name;
-            descriptionView.Text = item.Description;
+            descriptionView.Text = thumbnailItem.ShortDescription;
 
             var imageView = view.FindViewById<ImageView>(Resource.Id.itemThumbnail);
             var placeholder = PlaceholderHelper.GetDrawable(_context);
             // An empty id means no thumbnail; the placeholder is set directly so a recycled view
             // does not keep an old image.
-            if (item.ThumbnailId != Guid.Empty)
+            if (thumbnailItem.ThumbnailId != Guid.Empty)
             {
-                var url = UrlHelper.GetStorageUrlFor(item.ThumbnailId);
+                var url = UrlHelper.GetStorageUrlFor(thumbnailItem.ThumbnailId);
                     
                 Glide.With(_context).Load(url).Placeholder(placeholder).Into(imageView);
             }
@@ -136,7 +138,7 @@ namespace VelmeRio.Android.Activities.Directory
             return view;
         }
 
-        private View GetBannerView(IUrlBanner banner, View convertView, ViewGroup parent)
+        private View GetBannerView(IBanner banner, View convertView, ViewGroup parent)
         {
             var view = convertView ?? LayoutInflater.From(_context).Inflate(Resource.Layout.UrlBanner, parent, false);
             var imageView = view.FindViewById<ImageView>(Resource.Id.bannerImage);
@@ -148,7 +150,7 @@ namespace VelmeRio.Android.Activities.Directory
             var height = width * (1 / ratio);
             imageView.LayoutParameters.Height = (int)height;
 
-            var blobId = banner.UrlBannerDto?.BlobId;
+            var blobId = (Guid?)banner.BlobId;
             // With no image id the view is returned without loading a new image.
             if (blobId != null && blobId != Guid.Empty)
             {
@@ -167,6 +169,6 @@ namespace VelmeRio.Android.Activities.Directory
             }
         }
 
-        public override IPageWithThumb this[int position] => _thumbnailItems[position];
+        public override IDirectoryItem this[int position] => _thumbnailItems[position];
     }
 }

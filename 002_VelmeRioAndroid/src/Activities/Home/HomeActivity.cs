@@ -15,11 +15,7 @@ using VelmeRio.Android.Constants;
 using VelmeRio.Android.Helpers;
 using VelmeRio.Android.PushNotifications;
 using VelmeRio.Android.Resources;
-using VelmeRio.Shared.Globalization;
 using VelmeRio.Shared.Model;
-using VelmeRio.Shared.Model.Popup;
-using VelmeRio.Shared.Model.Resources;
-using VelmeRio.Shared.Model.Settings;
 using AlertDialog = Android.App.AlertDialog;
 using Exception = System.Exception;
 

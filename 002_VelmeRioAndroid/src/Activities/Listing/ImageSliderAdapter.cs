@@ -2,7 +2,6 @@ using Android.App;
 using Android.Content;
 using Android.Support.V4.View;
 using Android.Views;
-using Android.Views.Animations;
 using Android.Widget;
 using JalvaTra.Api;
 using VelmeRio.Android.Actions;

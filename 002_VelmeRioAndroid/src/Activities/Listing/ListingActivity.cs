@@ -10,8 +10,7 @@ using VelmeRio.Android.Activities.Toolbar;
 using VelmeRio.Android.Helpers;
 using VelmeRio.Shared.Model;
 using VelmeRio.Shared.Model.Bookmarks;
-using VelmeRio.Shared.Model.Menu;
-using VelmeRio.Shared.Model.Settings;
+using VelmeRio.Shared.Model.Directories;
 using Exception = System.Exception;
 using Resource = VelmeRio.Android.Resource;
 
@@ -26,7 +25,7 @@ namespace VelmeRio.Android.Activities.Listing
         public const string ListingIdTag = "ListingIdTag";
 
         private Guid _listingId;
-        private ListingVm _listing;
+        private ListingModel _listing;
         private ListingDto _listingDto;
 
         protected override void OnCreate(Bundle bundle)
@@ -38,7 +37,7 @@ namespace VelmeRio.Android.Activities.Listing
             // is not loaded.
             string s = Intent.GetStringExtra(ListingIdTag);
             _listingId = Guid.Parse(s);
-            _listing = PageLookup.Listings[_listingId];
+            _listing = ItemLookup.Listings[_listingId];
             _listingDto = _listing.ListingDto;
 
             // The layout must be set before the helpers below, since they all call FindViewById.

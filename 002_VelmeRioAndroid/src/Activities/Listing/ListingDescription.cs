@@ -1,7 +1,6 @@
 using Android.App;
 using Android.Graphics;
 using Android.Text;
-using Android.Text.Method;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;

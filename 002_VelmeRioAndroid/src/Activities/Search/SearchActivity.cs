@@ -7,7 +7,7 @@ using Android.Views;
 using Android.Widget;
 using VelmeRio.Android.Actions;
 using VelmeRio.Android.Activities.Toolbar;
-using VelmeRio.Shared.Model.Menu;
+using VelmeRio.Shared.Model.Directories;
 using VelmeRio.Shared.Model.Search;
 
 namespace VelmeRio.Android.Activities.Search
@@ -39,7 +39,7 @@ namespace VelmeRio.Android.Activities.Search
     private void SetupListView()
     {
       var listView = FindViewById<ListView>(Resource.Id.searchListView);
-      _adapter = new SearchListAdapter(this, new List<ListingVm>());
+      _adapter = new SearchListAdapter(this, new List<ListingModel>());
 
       listView.Adapter = _adapter;
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
-using VelmeRio.Shared.Model.Menu;
+using VelmeRio.Shared.Model.Directories;
 using Object = Java.Lang.Object;
 
 namespace VelmeRio.Android.Activities.Search
@@ -11,12 +11,12 @@ namespace VelmeRio.Android.Activities.Search
   /// Simple listing adapter whose rows come from an IList that is swapped as a whole on each
   /// search.
   /// </summary>
-  public class SearchListAdapter : BaseAdapter<ListingVm>
+  public class SearchListAdapter : BaseAdapter<ListingModel>
   {
     readonly Context _context;
-    IList<ListingVm> _listings;
+    IList<ListingModel> _listings;
 
-    public SearchListAdapter(Context context, IList<ListingVm> listings)
+    public SearchListAdapter(Context context, IList<ListingModel> listings)
     {
       _context = context;
       _listings = listings;
@@ -26,7 +26,7 @@ namespace VelmeRio.Android.Activities.Search
     /// Replaces the reference rather than copying, then redraws; the caller must not change the
     /// list afterwards.
     /// </summary>
-    public void UpdateListings(IList<ListingVm> listings)
+    public void UpdateListings(IList<ListingModel> listings)
     {
       _listings = listings;
       NotifyDataSetChanged();
@@ -41,13 +41,13 @@ namespace VelmeRio.Android.Activities.Search
     {
       // convertView is ignored and a row is inflated for every position.
       View v = ((LayoutInflater)_context.GetSystemService(Context.LayoutInflaterService)).Inflate(Resource.Layout.search_item, null);
-      ListingVm result = this[position];
+      ListingModel result = this[position];
 
       TextView nameText = v.FindViewById<TextView>(Resource.Id.searchResultName);
       TextView taglineText = v.FindViewById<TextView>(Resource.Id.searchResultTagline);
 
       nameText.Text = result.Name;
-      taglineText.Text = result.Description;
+      taglineText.Text = result.ShortDescription;
 
       return v;
     }
@@ -57,7 +57,7 @@ namespace VelmeRio.Android.Activities.Search
       get { return _listings.Count; }
     }
 
-    public override ListingVm this[int position]
+    public override ListingModel this[int position]
     {
       get { return _listings[position]; }
     }

@@ -7,7 +7,7 @@ namespace VelmeRio.Shared.Model.Directories
     /// <summary>
     /// A link item that opens the DTO's Value.
     /// </summary>
-    public class UrlModel : IUrl
+    public class UrlModel : IUrl, IThumbnailItem
     {
         private readonly UrlDto _urlDto;
 
