@@ -9,5 +9,6 @@ namespace JalvaTra.Api
         public string Label { get; set; }
         public string Url { get; set; }
         public Guid DirectoryId { get; set; }
+        public int? Icon { get; set; }
     }
 }

@@ -26,5 +26,17 @@ namespace JalvaTra.Api
         public string Url4 { get; set; }
         public IList<AddressDto> Addresses { get; set; }
         public IList<PhotoDto> Photos { get; set; }
+        public string PdfLabel1 { get; set; }
+        public string PdfLabel2 { get; set; }
+        public int? PdfIcon1 { get; set; }
+        public int? PdfIcon2 { get; set; }
+        public string UrlLabel1 { get; set; }
+        public string UrlLabel2 { get; set; }
+        public string UrlLabel3 { get; set; }
+        public string UrlLabel4 { get; set; }
+        public int? UrlIcon1 { get; set; }
+        public int? UrlIcon2 { get; set; }
+        public int? UrlIcon3 { get; set; }
+        public int? UrlIcon4 { get; set; }
     }
 }

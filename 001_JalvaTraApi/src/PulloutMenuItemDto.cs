@@ -6,5 +6,6 @@ namespace JalvaTra.Api
     {
         public PulloutMenuItemType Type { get; set; }
         public string Label { get; set; }
+        public string Url { get; set; }
     }
 }

@@ -108,6 +108,7 @@ namespace Android.Content
         public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
         public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
         public Intent SetType(string type) { Type = type; return this; }
+        public Intent SetDataAndType(Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
         public Intent SetPackage(string package) { Package = package; return this; }
 
         public static Intent CreateChooser(Intent target, string title) => target;
@@ -210,6 +211,18 @@ namespace Android.Util
     public static class Log
     {
         public static int Debug(string tag, string message) { Console.Error.WriteLine($"{tag}: {message}"); return 0; }
+    }
+}
+
+namespace Android
+{
+    public static class Manifest
+    {
+        public static class Permission
+        {
+            public const string CallPhone = "android.permission.CALL_PHONE";
+            public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
+        }
     }
 }
 

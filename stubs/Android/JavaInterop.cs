@@ -8,6 +8,35 @@ using Android.Runtime;
 
 namespace Java.Interop
 {
+    /// <summary>
+    /// A Java listener shared by every C# handler of one event: made on the first handler, set on
+    /// the Java object, and cleared once the last handler is gone.
+    /// </summary>
+    public static class EventHelper
+    {
+        public static void AddEventHandler<TInterface, TImplementor>(ref WeakReference? implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            if (!(implementor?.Target is TImplementor current))
+            {
+                current = creator();
+                implementor = new WeakReference(current);
+                setListener(current);
+            }
+            add(current);
+        }
+
+        public static void RemoveEventHandler<TInterface, TImplementor>(ref WeakReference? implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            if (!(implementor?.Target is TImplementor current)) return;
+            remove(current);
+            if (!empty(current)) return;
+            unsetListener(current);
+            implementor = null;
+        }
+    }
+
     public interface IJavaPeerable
     {
         JniObjectReference PeerReference { get; }
@@ -38,7 +67,7 @@ namespace Java.Interop
             'F' => (float)_real,
             'D' => _real,
             'J' => _bits,
-            'L' or '[' => JavaSide.Find((IntPtr)_bits),
+            'L' or '[' => Java.Interop.JavaSide.Find((IntPtr)_bits),
             _ => (int)_bits
         };
     }
@@ -146,7 +175,7 @@ namespace Java.Interop
 
     public class JniType
     {
-        public JniType(string name) { Name = name; PeerReference = new JniObjectReference(JavaSide.New("java/lang/Class")); }
+        public JniType(string name) { Name = name; PeerReference = new JniObjectReference(Java.Interop.JavaSide.New("java/lang/Class")); }
         public string Name { get; }
         public JniObjectReference PeerReference { get; }
     }
@@ -173,7 +202,7 @@ namespace Java.Interop
         internal JniStaticMethods(JniPeerMembers members) { _members = members; }
 
         public JniObjectReference InvokeObjectMethod(string id, JniArgumentValue* args) =>
-            new JniObjectReference(JavaSide.HandleOf(JavaSide.Invoke(_members.JniPeerType.Name, IntPtr.Zero, id, args)));
+            new JniObjectReference(Java.Interop.JavaSide.HandleOf(Java.Interop.JavaSide.Invoke(_members.JniPeerType.Name, IntPtr.Zero, id, args)));
     }
 
     public unsafe class JniInstanceMethods
@@ -182,20 +211,20 @@ namespace Java.Interop
         internal JniInstanceMethods(JniPeerMembers members) { _members = members; }
 
         private object? Call(string id, IJavaPeerable self, JniArgumentValue* args) =>
-            JavaSide.Invoke(_members.JniPeerType.Name, self.PeerReference.Handle, id, args);
+            Java.Interop.JavaSide.Invoke(_members.JniPeerType.Name, self.PeerReference.Handle, id, args);
 
         public JniObjectReference InvokeVirtualObjectMethod(string id, IJavaPeerable self, JniArgumentValue* args) =>
-            new JniObjectReference(JavaSide.HandleOf(Call(id, self, args)));
+            new JniObjectReference(Java.Interop.JavaSide.HandleOf(Call(id, self, args)));
 
         public void InvokeVirtualVoidMethod(string id, IJavaPeerable self, JniArgumentValue* args) => Call(id, self, args);
         public void InvokeNonvirtualVoidMethod(string id, IJavaPeerable self, JniArgumentValue* args) => Call(id, self, args);
-        public int InvokeVirtualInt32Method(string id, IJavaPeerable self, JniArgumentValue* args) => JavaSide.Value<int>(Call(id, self, args));
-        public int InvokeAbstractInt32Method(string id, IJavaPeerable self, JniArgumentValue* args) => JavaSide.Value<int>(Call(id, self, args));
-        public bool InvokeVirtualBooleanMethod(string id, IJavaPeerable self, JniArgumentValue* args) => JavaSide.Value<bool>(Call(id, self, args));
+        public int InvokeVirtualInt32Method(string id, IJavaPeerable self, JniArgumentValue* args) => Java.Interop.JavaSide.Value<int>(Call(id, self, args));
+        public int InvokeAbstractInt32Method(string id, IJavaPeerable self, JniArgumentValue* args) => Java.Interop.JavaSide.Value<int>(Call(id, self, args));
+        public bool InvokeVirtualBooleanMethod(string id, IJavaPeerable self, JniArgumentValue* args) => Java.Interop.JavaSide.Value<bool>(Call(id, self, args));
 
         /// <summary>A Java constructor: the object is made here and its constructor call recorded by Finish.</summary>
         public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* args) =>
-            new JniObjectReference(JavaSide.New(_members.JniPeerType.Name));
+            new JniObjectReference(Java.Interop.JavaSide.New(_members.JniPeerType.Name));
 
         public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* args) =>
             Call("<init>." + constructorSignature, self, args);
@@ -239,8 +268,61 @@ namespace Android.Runtime
         public static Delegate CreateDelegate(Delegate dlg) => dlg;
     }
 
-    public static class JNIEnv
+    /// <summary>A JNI argument of the older JNIEnv calls; laid out as a JniArgumentValue.</summary>
+    public struct JValue
+    {
+        internal readonly Java.Interop.JniArgumentValue Value;
+        public JValue(IntPtr value) { Value = new Java.Interop.JniArgumentValue(value); }
+        public JValue(int value) { Value = new Java.Interop.JniArgumentValue(value); }
+        public JValue(bool value) { Value = new Java.Interop.JniArgumentValue(value); }
+    }
+
+    /// <summary>
+    /// The older JNI calls on the same Java side: classes and method ids are objects there, an
+    /// array is an object that keeps its values, and a call runs as Java.Interop.JavaSide.Invoke.
+    /// </summary>
+    public static unsafe class JNIEnv
     {
         public static IntPtr ToLocalJniHandle(IJavaObject? value) => value?.Handle ?? IntPtr.Zero;
+        public static IntPtr NewGlobalRef(IntPtr handle) => handle;
+        public static void DeleteGlobalRef(IntPtr handle) { }
+        public static void DeleteLocalRef(IntPtr handle) { }
+        public static IntPtr GetObjectClass(IntPtr handle) => Java.Interop.JavaSide.New("java/lang/Class:" + Java.Interop.JavaSide.Get(handle).ClassName);
+        public static string GetClassNameFromInstance(IntPtr handle) => Java.Interop.JavaSide.Get(handle).ClassName;
+
+        public static bool IsInstanceOf(IntPtr handle, IntPtr classHandle) =>
+            Java.Interop.JavaSide.Find(handle) is Java.Interop.JavaSide.JavaObject o && Java.Interop.JavaSide.Get(classHandle).ClassName.EndsWith(":" + o.ClassName) || handle != IntPtr.Zero;
+
+        public static IntPtr GetMethodID(IntPtr classHandle, string name, string signature) => Java.Interop.JavaSide.New(name + "." + signature);
+
+        public static void CallVoidMethod(IntPtr handle, IntPtr methodId, JValue* args) => Call(handle, methodId, args);
+
+        public static bool CallBooleanMethod(IntPtr handle, IntPtr methodId, JValue* args) => Java.Interop.JavaSide.Value<bool>(Call(handle, methodId, args));
+
+        private static object? Call(IntPtr handle, IntPtr methodId, JValue* args) =>
+            Java.Interop.JavaSide.Invoke(Java.Interop.JavaSide.Get(handle).ClassName, handle, Java.Interop.JavaSide.Get(methodId).ClassName, (Java.Interop.JniArgumentValue*)args);
+
+        public static IntPtr NewArray(int[]? array)
+        {
+            if (array == null) return IntPtr.Zero;
+            var handle = Java.Interop.JavaSide.New("[I");
+            Java.Interop.JavaSide.Get(handle).Fields["values"] = array;
+            return handle;
+        }
+
+        public static Array? GetArray(IntPtr handle, JniHandleOwnership transfer, Type elementType) =>
+            handle == IntPtr.Zero ? null : Java.Interop.JavaSide.Get(handle).Fields.TryGetValue("values", out var values) ? (Array?)values : Array.CreateInstance(elementType, 0);
+    }
+
+    public static class CharSequence
+    {
+        /// <summary>A new Java string holding the text.</summary>
+        public static IntPtr ToLocalJniHandle(Java.Lang.ICharSequence? value)
+        {
+            if (value == null) return IntPtr.Zero;
+            var handle = Java.Interop.JavaSide.New("java/lang/String");
+            Java.Interop.JavaSide.Get(handle).Fields["value"] = value.ToString();
+            return handle;
+        }
     }
 }

@@ -10,5 +10,6 @@ namespace JalvaTra.Api.Rest
         public string Url { get; set; }
         public Guid PdfId { get; set; }
         public string PdfHref { get; set; }
+        public int? Icon { get; set; }
     }
 }

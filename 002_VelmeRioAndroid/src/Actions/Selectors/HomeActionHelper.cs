@@ -4,7 +4,7 @@ using JalvaTra.Api.Enums;
 using VelmeRio.Shared.Http;
 using VelmeRio.Shared.Model.Extensions;
 using Analytics = VelmeRio.Shared.Http.Analytics;
-using Directory = VelmeRio.Android.Actions.Selectors.Directory;
+using Directory = VelmeRio.Android.Actions.Directory;
 
 namespace VelmeRio.Android.Actions.Selectors
 {
@@ -43,23 +43,20 @@ namespace VelmeRio.Android.Actions.Selectors
 
                 // Open Directory
                 case HomeScreenButtonType.Directory:
-                    // The directory opens at the parent that DirectoryParent derives from this
-                    // button.
-                    Directory.OpenDirectory(activity, homeScreenButtonDto.DirectoryParent());
+                    // The directory opens at the root item of the directory this button links to.
+                    Directory.OpenDirectory(activity, homeScreenButtonDto.Directory());
                     break;
 
-                // Selectors is spelled out here and on the PDF and maps calls below; the same
-                // classes are called unqualified elsewhere in this file.
                 case HomeScreenButtonType.PublicTransport:
-                    Selectors.Transport.Open(activity);
+                    Transport.Open(activity);
                     break;
 
                 case HomeScreenButtonType.PdfFile:
-                    Selectors.Pdf.OpenHomePdf(activity);
+                    Pdf.OpenHomePdf(activity);
                     break;
 
                 case HomeScreenButtonType.GoogleMapsAddress:
-                    Selectors.MapSingleAddress.OpenMapHomeAddress(activity);
+                    MapSingleAddress.OpenMapHomeAddress(activity);
                     break;
 
                 case HomeScreenButtonType.GoogleMaps:

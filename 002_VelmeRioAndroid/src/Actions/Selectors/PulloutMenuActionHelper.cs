@@ -35,7 +35,7 @@ namespace VelmeRio.Android.Actions.Selectors
                     break;
 
                 case PulloutMenuItemType.PublicTransport:
-                    Selectors.Transport.Open(activity);
+                    Transport.Open(activity);
                     break;
 
                 case PulloutMenuItemType.PdfFile:

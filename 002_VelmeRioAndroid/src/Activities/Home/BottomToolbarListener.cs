@@ -30,7 +30,7 @@ namespace VelmeRio.Android.Activities.Home
                     break;
                 case Resource.Id.action_about:
                     Analytics.ToolbarClick(ClickType.About);
-                    About.Open(_activity);
+                    Actions.About.Open(_activity);
                     break;
                 case Resource.Id.action_bookmarks:
                     Analytics.ToolbarClick(ClickType.Bookmarks);

@@ -14,7 +14,6 @@ using VelmeRio.Android.Actions.Selectors;
 using VelmeRio.Android.Constants;
 using VelmeRio.Android.Helpers;
 using VelmeRio.Android.PushNotifications;
-using VelmeRio.Android.Resources;
 using VelmeRio.Shared.Model;
 using AlertDialog = Android.App.AlertDialog;
 using Exception = System.Exception;

@@ -102,25 +102,25 @@ namespace VelmeRio.Android.Activities.Listing
         private void UrlClick1()
         {
             Analytics.ListingClick(_listingDto.Id, ListingClickType.Url1);
-            Web.LaunchWebPage(_activity, _listingDto.Url1);
+            Actions.Web.LaunchWebPage(_activity, _listingDto.Url1);
         }
 
         private void UrlClick2()
         {
             Analytics.ListingClick(_listingDto.Id, ListingClickType.Url2);
-            Web.LaunchWebPage(_activity, _listingDto.Url2);
+            Actions.Web.LaunchWebPage(_activity, _listingDto.Url2);
         }
 
         private void UrlClick3()
         {
             Analytics.ListingClick(_listingDto.Id, ListingClickType.Url3);
-            Web.LaunchWebPage(_activity, _listingDto.Url3);
+            Actions.Web.LaunchWebPage(_activity, _listingDto.Url3);
         }
 
         private void UrlClick4()
         {
             Analytics.ListingClick(_listingDto.Id, ListingClickType.Url4);
-            Web.LaunchWebPage(_activity, _listingDto.Url4);
+            Actions.Web.LaunchWebPage(_activity, _listingDto.Url4);
         }
     }
 }

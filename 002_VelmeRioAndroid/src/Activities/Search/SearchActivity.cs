@@ -50,7 +50,7 @@ namespace VelmeRio.Android.Activities.Search
       listView.ItemClick += (object sender, AdapterView.ItemClickEventArgs e) =>
       {
         var clickedListing = _adapter[e.Position];
-        Listing.OpenListing(this, clickedListing);
+        Actions.Listing.OpenListing(this, clickedListing);
       };
     }
 

@@ -18,7 +18,7 @@ namespace VelmeRio.Android.Activities.Toolbar
     /// Title display is turned off so the action bar's own title does not show alongside the back,
     /// search, bookmark and home buttons.
     /// </summary>
-    public static void SetupButtonedToolbar(AppCompatActivity activity)
+    public static void SetupButtonedToolbar(this AppCompatActivity activity)
     {
       var toolbar = activity.FindViewById<global::Android.Support.V7.Widget.Toolbar>(Resource.Id.toolbar);
       toolbar.SetBackgroundColor(HomeColours.TopToolbarColor);
@@ -65,7 +65,7 @@ namespace VelmeRio.Android.Activities.Toolbar
       ImageButton button = activity.FindViewById<ImageButton>(Resource.Id.homeButton);
       button.Click += (object sender, EventArgs args) =>
       {
-        Home.GoHome(activity);
+        Actions.Home.GoHome(activity);
       };
     }
 

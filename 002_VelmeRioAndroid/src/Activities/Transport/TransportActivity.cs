@@ -6,7 +6,7 @@ using VelmeRio.Android.Activities.Toolbar;
 using VelmeRio.Android.Helpers;
 using VelmeRio.Shared.Model;
 using JalvaTra.Api;
-using CustomControls;
+using CustomControls.AnimatedExpandableListView;
 using VelmeRio.Android.Constants;
 using Android.Graphics.Drawables;
 using Android.Views;

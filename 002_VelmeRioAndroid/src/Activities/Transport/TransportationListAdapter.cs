@@ -140,7 +140,7 @@ namespace VelmeRio.Android.Activities.Transport
         }
         else
         {
-          Web.LaunchWebPage(_activity, transport.Url);
+          Actions.Web.LaunchWebPage(_activity, transport.Url);
         }
       };
 

@@ -1,0 +1,20 @@
+using Android.App;
+using VelmeRio.Shared.Constants;
+
+namespace VelmeRio.Android.Actions
+{
+    /// <summary>
+    /// Tells the user that a home action has nothing configured.
+    /// </summary>
+    public static class Alert
+    {
+        public static void Show(Activity activity, string message, string title = MessageText.Error)
+        {
+            new AlertDialog.Builder(activity)
+                .SetTitle(title)
+                .SetMessage(message)
+                .SetNeutralButton("OK", (sender, args) => { })
+                .Show();
+        }
+    }
+}

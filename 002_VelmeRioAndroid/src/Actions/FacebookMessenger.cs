@@ -1,0 +1,14 @@
+using Android.App;
+using Android.Content;
+using System.Net;
+
+namespace VelmeRio.Android.Actions
+{
+    public static class FacebookMessenger
+    {
+        public static void Open(Activity activity, string pageName, string refParam)
+        {
+            Outside.Open(activity, Intent.ActionView, $"https://m.me/{pageName}?ref={WebUtility.UrlEncode(refParam)}");
+        }
+    }
+}

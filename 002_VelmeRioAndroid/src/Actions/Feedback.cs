@@ -1,0 +1,13 @@
+using Android.Content;
+using VelmeRio.Android.Activities;
+
+namespace VelmeRio.Android.Actions
+{
+    public static class Feedback
+    {
+        public static void Open(Context context)
+        {
+            context.StartActivity(new Intent(context, typeof(FeedbackActivity)));
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Android;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.Support.V4.App;
+using Android.Support.V4.Content;
+
+namespace VelmeRio.Android.Helpers
+{
+    public static class MapLocationPermissionHelper
+    {
+        public static bool CanAcccessLocation(Context context)
+        {
+            return ContextCompat.CheckSelfPermission(context, Manifest.Permission.AccessFineLocation) == Permission.Granted;
+        }
+
+        public static void RequestLocationPermission(Activity activity)
+        {
+            ActivityCompat.RequestPermissions(activity, new[] { Manifest.Permission.AccessFineLocation }, (int)PermissionRequestCode.MapPermission);
+        }
+    }
+}

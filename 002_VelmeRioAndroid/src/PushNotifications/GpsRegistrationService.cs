@@ -1,0 +1,57 @@
+using System;
+using Android;
+using Android.App;
+using Android.Gms.Location;
+using Android.Support.V4.App;
+using VelmeRio.Android.Helpers;
+using VelmeRio.Shared.Http;
+
+namespace VelmeRio.Android.PushNotifications
+{
+    /// <summary>
+    /// Sends the device's last location with its push token, so notifications can be sent by area.
+    /// </summary>
+    public class GpsRegistrationService
+    {
+        public const string DeviceType = "Android";
+
+        /// <summary>
+        /// The push token, set when the token refresh arrives; nothing is sent before it.
+        /// </summary>
+        public static string DeviceToken;
+
+        private readonly Activity _activity;
+        private readonly FusedLocationProviderClient _locationClient;
+
+        public GpsRegistrationService(Activity activity)
+        {
+            _activity = activity;
+            _locationClient = LocationServices.GetFusedLocationProviderClient(activity);
+        }
+
+        public async void UpdateGps()
+        {
+            if (DeviceToken == null)
+            {
+                return;
+            }
+            if (!MapLocationPermissionHelper.CanAcccessLocation(_activity))
+            {
+                ActivityCompat.RequestPermissions(_activity, new[] { Manifest.Permission.AccessFineLocation }, (int)PermissionRequestCode.LocationNotifyPermission);
+                return;
+            }
+            try
+            {
+                var location = await _locationClient.GetLastLocationAsync();
+                if (location != null)
+                {
+                    await ApiWrapper.UpdateGps(DeviceToken, DeviceType, location.Latitude, location.Longitude);
+                }
+            }
+            catch (Exception)
+            {
+                // The location is sent again on the next resume.
+            }
+        }
+    }
+}
