@@ -27,17 +27,14 @@ namespace Android.App
         public static Android.Locations.Location LastLocation;
 
         private static readonly UiLoop Loop = new UiLoop();
-        private static Type _resource;
-
         /// <summary>The app's Resource class, named by its ResourceDesigner attribute.</summary>
-        public static Type Resource => _resource ??= AppDomain.CurrentDomain.GetAssemblies()
-            .Select(a => (a, attribute: a.GetCustomAttribute<Android.Runtime.ResourceDesignerAttribute>()))
-            .Where(x => x.attribute != null).Select(x => x.a.GetType(x.attribute.FullName)).First();
+        public static Type Resource { get; private set; }
 
-        /// <summary>Starts the manifest's MainLauncher activity.</summary>
-        public static void Launch()
+        /// <summary>Installs the app and starts its MainLauncher activity.</summary>
+        public static void Launch(Assembly app)
         {
-            var main = Resource.Assembly.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+            Resource = app.GetType(app.GetCustomAttribute<Android.Runtime.ResourceDesignerAttribute>().FullName);
+            var main = app.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             Application.Context.StartActivity(new Intent(Application.Context, main));
             Pump();
         }
@@ -358,12 +355,12 @@ namespace Android.Content.PM
 
     public class PackageManager : Java.Lang.Object
     {
-        /// <summary>The version of the running app: its assembly's informational version.</summary>
+        /// <summary>The installed app's version, from the manifest it embeds.</summary>
         public PackageInfo GetPackageInfo(string packageName, int flags)
         {
-            var assembly = Android.App.Host.Resource.Assembly;
-            var version = assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>()?.InformationalVersion ?? assembly.GetName().Version.ToString();
-            return new PackageInfo { VersionName = version.Split('+')[0] };
+            using var stream = Android.App.Host.Resource.Assembly.GetManifestResourceStream("AndroidManifest.xml");
+            var manifest = System.Xml.Linq.XDocument.Load(stream).Root;
+            return new PackageInfo { VersionName = (string)manifest.Attributes().First(a => a.Name.LocalName == "versionName") };
         }
     }
 }
