@@ -25,6 +25,8 @@ namespace Android.App
         public static AlertDialog Dialog;
         public static Activity Front => Activities.LastOrDefault();
         public static Android.Locations.Location LastLocation;
+        /// <summary>The build installed on the device; null for the app's own manifest version.</summary>
+        public static string InstalledVersion;
 
         private static readonly UiLoop Loop = new UiLoop();
         /// <summary>The app's Resource class, named by its ResourceDesigner attribute.</summary>
@@ -34,6 +36,8 @@ namespace Android.App
         public static void Launch(Assembly app)
         {
             Resource = app.GetType(app.GetCustomAttribute<Android.Runtime.ResourceDesignerAttribute>().FullName);
+            // Installing gives the app its data folder, as Android does.
+            Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create);
             var main = app.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             Application.Context.StartActivity(new Intent(Application.Context, main));
             Pump();
@@ -113,6 +117,8 @@ namespace Android.App
             Toasts.Clear();
             Permissions.Clear();
             Dialog = null;
+            LastLocation = null;
+            InstalledVersion = null;
         }
 
         /// <summary>One thread's loop that counts async void work so Run waits for it.</summary>
@@ -360,7 +366,7 @@ namespace Android.Content.PM
         {
             using var stream = Android.App.Host.Resource.Assembly.GetManifestResourceStream("AndroidManifest.xml");
             var manifest = System.Xml.Linq.XDocument.Load(stream).Root;
-            return new PackageInfo { VersionName = (string)manifest.Attributes().First(a => a.Name.LocalName == "versionName") };
+            return new PackageInfo { VersionName = Android.App.Host.InstalledVersion ?? (string)manifest.Attributes().First(a => a.Name.LocalName == "versionName") };
         }
     }
 }

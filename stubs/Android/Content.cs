@@ -28,7 +28,7 @@ namespace Android.Content
         public Resources Resources => Resources.Instance;
         public string PackageName => "com.velmerio.android";
         public PackageManager PackageManager { get; } = new PackageManager();
-        public Java.IO.File CacheDir => new Java.IO.File(Path.Combine(Path.GetTempPath(), "velmerio-cache"));
+        public Java.IO.File CacheDir => new Java.IO.File(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "velmerio-cache")).FullName);
 
         public virtual void StartActivity(Intent intent) => Host.Start(intent);
 

@@ -20,6 +20,8 @@ namespace AndroidHost
             var front = Host.Front;
             text.AppendLine("== " + (front == null ? "(no activity)" : front.GetType().Name));
             if (front?.ContentView != null) Print(text, front.ContentView, 1);
+            if (front?.FragmentManager.FindFragmentByTag("map") is Android.Gms.Maps.MapFragment map)
+                for (var i = 0; i < map.Map.Markers.Count; i++) text.AppendLine($"  marker [{i}] {map.Map.Markers[i].Title}");
             foreach (var intent in Host.OutsideIntents.Skip(shownIntents)) text.AppendLine("intent to another app: " + intent);
             foreach (var toast in Host.Toasts.Skip(shownToasts)) text.AppendLine("toast: " + toast);
             shownIntents = Host.OutsideIntents.Count;
@@ -57,7 +59,7 @@ namespace AndroidHost
                 for (var i = 0; i < navigation.Menu.Size(); i++)
                     if (navigation.Menu.GetItem(i).IsVisible)
                         text.AppendLine(new string(' ', depth * 2 + 2) + $"{Name(navigation.Menu.GetItem(i).ItemId)}: {navigation.Menu.GetItem(i).Title}");
-            if (view is ViewGroup group && !(view is WebView))
+            if (view is ViewGroup group && !(view is WebView) && !(view is CustomControls.LinkButton))
             {
                 var children = view is DrawerLayout drawer && !drawer.IsOpen ? group.Children.Take(1) : group.Children;
                 foreach (var child in children) Print(text, child, depth + 1);
@@ -76,6 +78,7 @@ namespace AndroidHost
                 CustomControls.LinkButton link => $"button \"{link.Text}\"",
                 WebView web => "web " + (web.Url ?? "(page)"),
                 ImageButton _ => "button",
+                ImageView image when Bumptech.Glide.Glide.Loads.TryGetValue(image, out var url) => "image " + url,
                 _ => null
             };
             if (detail == null && name == null) return null;

@@ -1,33 +1,57 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using Android.App;
+using Android.Locations;
 using Android.Views;
 using Android.Widget;
 using VelmeRio.Android.Activities;
 using VelmeRio.Android.Activities.Home;
+using VelmeRio.Shared;
 using Xunit;
 
 namespace VelmeRio.Tests
 {
-    /// <summary>The app on the Android stand-in, started as the host starts it.</summary>
+    /// <summary>The app on the Android stand-in, started and driven as the host does it.</summary>
     public static class App
     {
-        public static void Start()
+        public static void Start(string installedVersion = null)
         {
             Platform.Install();
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Platform.Root);
+            Restart(installedVersion);
+        }
+
+        /// <summary>A new start of the app on the same device: its files are kept.</summary>
+        public static void Restart(string installedVersion = null)
+        {
+            Platform.ForgetModel();
             Host.Reset();
+            Host.InstalledVersion = installedVersion;
             Host.Launch(typeof(SplashActivity).Assembly);
+        }
+
+        public static void Do(params string[] commands)
+        {
+            foreach (var command in commands) AndroidHost.Program.Run(command);
         }
 
         public static T View<T>(string id) where T : View =>
             Host.Front.FindViewById<T>(Host.Front.Resources.GetIdentifier(id, "id", null));
 
-        public static void Tap(string id)
+        public static string Text(string id) => View<TextView>(id).Text;
+
+        public static string Screen()
         {
-            View<View>(id).PerformClick();
-            Host.Pump();
+            int intents = 0, toasts = 0;
+            return AndroidHost.Screen.Print(ref intents, ref toasts);
         }
+
+        public static string LastIntent => Host.OutsideIntents.Last().ToString();
+
+        public static bool Received(string call) =>
+            SpinWait.SpinUntil(() => ContentServerStub.ContentServerApp.Received.Any(r => r.StartsWith(call)), 5000);
     }
 
     public class AppTests
@@ -39,9 +63,190 @@ namespace VelmeRio.Tests
 
             Assert.IsType<HomeActivity>(Host.Front);
             Assert.Single(Host.Activities);
-            Assert.Equal("Eat & Drink", App.View<Button>("home_button_1").Text);
+            Assert.Equal("Eat & Drink", App.Text("home_button_1"));
             Assert.Equal(ViewStates.Visible, App.View<Button>("home_button_6").Visibility);
             Assert.Contains(NotificationManager.Channels, c => c.Id == "velmerio_notifications");
+        }
+
+        [Fact]
+        public void StartErrorsAndUpdates()
+        {
+            Platform.Install();
+            Settings.InitialUrl = "http://127.0.0.1:9/";
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Platform.Root);
+            App.Restart();
+            Assert.Equal("StartErrorActivity", Host.Front.GetType().Name);
+            Assert.Equal("Could not connect to the server. Please check your internet connection.", App.Text("start_error_message_textview"));
+
+            App.Start("0.9.0");
+            Assert.Equal("Update Required", Host.Dialog.Title);
+            Assert.False(Host.Dialog.Cancelable);
+            App.Do("press Update");
+            Assert.StartsWith("android.intent.action.VIEW market://", App.LastIntent);
+            Assert.DoesNotContain(Host.Activities, a => a is HomeActivity);
+
+            App.Start("1.0.5");
+            Assert.Equal("Update", Host.Dialog.Title);
+            App.Do("press Later");
+            Assert.IsType<HomeActivity>(Host.Front);
+        }
+
+        [Fact]
+        public void HomeButtonsToolbarMenuAndSearch()
+        {
+            App.Start();
+            App.Do("tap home_button_3");
+            Assert.Equal("http://example.com/", App.View<global::Android.Webkit.WebView>("webview_web_activity").Url.Replace("https", "http"));
+            App.Do("back", "tap action_bookmarks");
+            Assert.IsType<BookmarksActivity>(Host.Front);
+            App.Do("back", "tap action_about");
+            Assert.StartsWith("App version 1.1.0", App.Text("app_version"));
+            App.Do("back", "tap action_map");
+            Assert.StartsWith("android.intent.action.VIEW geo:0,0?q=1+Main+Street", App.LastIntent);
+            App.Do("tap action_more");
+            Assert.Contains("[4] \"Find us\"", App.Screen());
+
+            // The pull-out menu, after the members' entry at 0: each item's action.
+            string[] expected = { "android.intent.action.CALL tel:555-000-1111", "android.intent.action.SENDTO mailto:info@example.com",
+                "android.intent.action.VIEW https://example.com/intro.mp4 video/*" };
+            for (var i = 0; i < expected.Length; i++)
+            {
+                App.Do($"pick leftdrawer {i + 1}");
+                Assert.StartsWith(expected[i], App.LastIntent);
+            }
+            App.Do("pick leftdrawer 6");
+            Assert.Equal("android.intent.action.VIEW https://www.facebook.com/lakesideguide", App.LastIntent);
+            App.Do("pick leftdrawer 11");
+            Assert.Equal("android.intent.action.SENDTO smsto:555-000-2222", App.LastIntent);
+            App.Do("pick leftdrawer 5");
+            Assert.True(Host.Front.Intent.GetBooleanExtra("IsPdfTag", false));
+
+            App.Do("back", "type home_search cafe", "submit home_search");
+            Assert.Contains("searchResultName: \"Harbour Cafe\"", App.Screen());
+            App.Do("pick searchListView 0");
+            Assert.IsType<VelmeRio.Android.Activities.Listing.ListingActivity>(Host.Front);
+        }
+
+        [Fact]
+        public void DirectoryBreadcrumbsAndBanners()
+        {
+            App.Start();
+            App.Do("tap home_button_1", "pick directoryListView 1");
+
+            var crumbs = App.View<LinearLayout>("breadcrumbContainer").Children.OfType<Button>().Select(b => b.Text);
+            Assert.Equal(new[] { "Eat & Drink", "Restaurants" }, crumbs);
+            App.Do("back", "pick directoryListView 0", "pick directoryListView 3");
+            Assert.IsType<VelmeRio.Android.Activities.Web.WebActivity>(Host.Front);
+        }
+
+        [Fact]
+        public void ListingPartsAndBookmarksAcrossStarts()
+        {
+            App.Start();
+            App.Do("tap home_button_1", "pick directoryListView 0", "pick directoryListView 0");
+            Assert.Equal("Harbour Cafe", App.View<LinearLayout>("breadcrumbContainer").Children.OfType<Button>().Last().Text);
+            Assert.Equal("Save", App.Text("listing_button_bookmark"));
+            Assert.Contains("Fresh pastries every morning.", App.View<global::Android.Webkit.WebView>("listing_description").Data);
+
+            App.Do("tap listing_button_call");
+            Assert.Equal("android.intent.action.CALL tel:555-123-4567", App.LastIntent);
+            App.Do("tap listing_instagram");
+            Assert.Equal("android.intent.action.VIEW https://www.instagram.com/harbourcafe", App.LastIntent);
+            App.Do("tap listing_email");
+            Assert.StartsWith("android.intent.action.SENDTO mailto:hello@example.com", App.LastIntent);
+            App.Do("tap AddressLinkButton");
+            Assert.Equal(ViewStates.Visible, App.View<LinearLayout>("AddressesLayout").Visibility);
+            Assert.True(App.Received("ListingClick"));
+
+            App.Do("tap listing_button_bookmark");
+            Assert.Equal("Saved", App.Text("listing_button_bookmark"));
+            App.Do("tap listing_button_pdf1");
+            Assert.Contains("viewer.html?file=", App.View<global::Android.Webkit.WebView>("webview_web_activity").Url);
+
+            App.Restart();
+            App.Do("tap action_bookmarks");
+            Assert.Contains("searchResultName: \"Harbour Cafe\"", App.Screen());
+        }
+
+        [Fact]
+        public void EverythingMapShowsGroupsAndOpensAListing()
+        {
+            App.Start();
+            App.Do("tap home_button_4");
+
+            Assert.Contains("marker [0]", App.Screen());
+            App.Do("marker 0");
+            Assert.IsType<VelmeRio.Android.Activities.Listing.ListingActivity>(Host.Front);
+        }
+
+        [Fact]
+        public void SignInMembersAreaProfileAndSignOut()
+        {
+            App.Start();
+            App.Do("tap action_more", "pick leftdrawer 0", "type emailTextbox member@example.com", "type passwordTextbox wrong", "tap signInButton");
+            Assert.False(string.IsNullOrEmpty(App.Text("errorMessage")));
+
+            App.Do("type passwordTextbox secret", "submit passwordTextbox");
+            Assert.Contains("memberContentTitle: \"Members' news\"", App.Screen());
+            App.Do("pick ListView 1");
+            Assert.Equal("Sam Rivers", App.Text("profileName"));
+            App.Do("back", "pick ListView 4");
+            Assert.IsType<VelmeRio.Android.Activities.SignIn.SignOutActivity>(Host.Front);
+            App.Do("back");
+            Assert.IsType<HomeActivity>(Host.Front);
+        }
+
+        [Theory]
+        [InlineData("", "Email not valid.", false)]
+        [InlineData("not-an-email", "Email not valid.", false)]
+        [InlineData("member@example.com", "", true)]
+        public void ForgotPasswordChecksTheEmail(string email, string message, bool sent)
+        {
+            App.Start();
+            App.Do("tap action_more", "pick leftdrawer 0", "tap resetPasswordButton", $"type forgotPasswordEmailTextbox {email}", "tap sendResetButton");
+
+            Assert.Equal(message, App.Text("forgotPasswordMessage") ?? "");
+            Assert.Equal(sent ? ViewStates.Visible : ViewStates.Gone, App.View<TextView>("forgotPasswordSuccessText").Visibility);
+            if (sent) Assert.True(App.Received("ForgotPassword {\"appId\":\"10000000-0000-0000-0000-000000000001\",\"email\":\"member@example.com\""));
+        }
+
+        [Fact]
+        public void ContestFeedbackContactsAndTransport()
+        {
+            App.Start();
+            App.Do("tap home_button_5", "type name_edittext Ann", "tap contest_enter_button");
+            Assert.Equal("Email cannot be empty", Host.Toasts.Last());
+            App.Do("type email_edittext ann@example.com", "type postal_code_edittext K0K", "tap contest_enter_button");
+            Assert.Equal(ViewStates.Visible, App.View<LinearLayout>("post_contest_thankyou").Visibility);
+            Assert.True(App.Received("EnterContest"));
+
+            App.Do("back", "tap action_more", "pick leftdrawer 10", "tap feedback_contact_button");
+            Assert.Contains("feedback@example.com", App.LastIntent);
+            Assert.Contains("Lakeside Guide Feedback", App.LastIntent);
+
+            App.Do("back", "pick leftdrawer 12", "pick contactsListView 3");
+            Assert.Equal("android.intent.action.VIEW https://wa.me/15550003333?text=Hi", App.LastIntent);
+
+            App.Do("back", "tap home_button_6", "pick transportation_list 0", "row transportation_list 1 websiteButton");
+            Assert.Equal("https://example.com/cabs", Host.Front.Intent.GetStringExtra("UrlTag"));
+            App.Do("back", "row transportation_list 2 phoneButton");
+            Assert.Equal("No phone number provided", Host.Toasts.Last());
+        }
+
+        [Fact]
+        public void NotificationMessageIsShownOnceAndPushRegistersTheDevice()
+        {
+            App.Start();
+            App.Do("notify Ferry delayed");
+            Assert.IsType<HomeActivity>(Host.Front);
+            Assert.Equal("Ferry delayed", Host.Dialog.Message);
+            App.Do("press OK", "tap action_about", "back");
+            Assert.Null(Host.Dialog);
+
+            Host.LastLocation = new Location("gps") { Latitude = 44.1, Longitude = -77.4 };
+            App.Do("token device-42");
+            Assert.True(App.Received("RegisterDevice {\"appId\":\"10000000-0000-0000-0000-000000000001\",\"deviceToken\":\"device-42\""));
+            Assert.True(App.Received("UpdateGps"));
         }
     }
 }
