@@ -40,11 +40,19 @@ namespace AndroidHost
             }
         }
 
-        /// <summary>Runs one typed command on the app and lets the UI loop finish its work.</summary>
+        /// <summary>Runs one typed command on the app's UI loop and lets the loop finish its work.</summary>
         public static string Run(string line)
         {
             var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0) return "";
+            var result = "";
+            Host.Post(() => result = Execute(words));
+            Host.Pump();
+            return result;
+        }
+
+        private static string Execute(string[] words)
+        {
             var rest = words.Length > 2 ? string.Join(" ", words.Skip(2)) : "";
             switch (words[0])
             {
@@ -92,7 +100,6 @@ namespace AndroidHost
                 default:
                     return Help;
             }
-            Host.Pump();
             return "";
         }
 

@@ -147,6 +147,9 @@ namespace VelmeRio.Tests
             Assert.Equal("Harbour Cafe", App.View<LinearLayout>("breadcrumbContainer").Children.OfType<Button>().Last().Text);
             Assert.Equal("Save", App.Text("listing_button_bookmark"));
             Assert.Contains("Fresh pastries every morning.", App.View<global::Android.Webkit.WebView>("listing_description").Data);
+            // The slider: one page per photo and one for the video, once the photos are measured.
+            Assert.Equal(2, App.View<global::Android.Support.V4.View.ViewPager>("listing_image_slider").ChildCount);
+            Assert.Equal(ViewStates.Gone, App.View<RelativeLayout>("listing_progress").Visibility);
 
             App.Do("tap listing_button_call");
             Assert.Equal("android.intent.action.CALL tel:555-123-4567", App.LastIntent);

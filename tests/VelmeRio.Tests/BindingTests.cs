@@ -16,5 +16,17 @@ namespace VelmeRio.Tests
             Assert.NotNull(installations.GetToken(true));
             Assert.Contains("getToken(True)", JavaSide.CallsOf(installations));
         }
+
+        [Fact]
+        public void MaterialNavigationCallsReachTheJavaSide()
+        {
+            var presenter = new Google.Android.Material.Navigation.NavigationBarPresenter();
+
+            presenter.Id = 7;
+            presenter.FlagActionItems();
+
+            Assert.Equal(7, presenter.Id);
+            Assert.Contains("flagActionItems()", JavaSide.CallsOf(presenter));
+        }
     }
 }
