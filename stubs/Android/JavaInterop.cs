@@ -290,8 +290,8 @@ namespace Android.Runtime
         public static IntPtr GetObjectClass(IntPtr handle) => Java.Interop.JavaSide.New("java/lang/Class:" + Java.Interop.JavaSide.Get(handle).ClassName);
         public static string GetClassNameFromInstance(IntPtr handle) => Java.Interop.JavaSide.Get(handle).ClassName;
 
-        public static bool IsInstanceOf(IntPtr handle, IntPtr classHandle) =>
-            Java.Interop.JavaSide.Find(handle) is Java.Interop.JavaSide.JavaObject o && Java.Interop.JavaSide.Get(classHandle).ClassName.EndsWith(":" + o.ClassName) || handle != IntPtr.Zero;
+        /// <summary>Every live Java object passes: the Java side keeps no class hierarchy.</summary>
+        public static bool IsInstanceOf(IntPtr handle, IntPtr classHandle) => handle != IntPtr.Zero;
 
         public static IntPtr GetMethodID(IntPtr classHandle, string name, string signature) => Java.Interop.JavaSide.New(name + "." + signature);
 
