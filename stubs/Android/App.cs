@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -121,11 +122,32 @@ namespace Android.App
             InstalledVersion = null;
         }
 
-        /// <summary>One thread's loop that counts async void work so Run waits for it.</summary>
-        private class UiLoop : SynchronizationContext
+        /// <summary>
+        /// One thread's loop. It is idle once no work has come for two quiet spells while no async
+        /// void method runs and no HTTP request is on the network (the device is busy then, and the
+        /// request's continuation may come back here).
+        /// </summary>
+        private class UiLoop : SynchronizationContext, IObserver<DiagnosticListener>, IObserver<KeyValuePair<string, object>>
         {
             private readonly BlockingCollection<(SendOrPostCallback, object)> _queue = new BlockingCollection<(SendOrPostCallback, object)>();
             private int _pending;
+
+            public UiLoop() => DiagnosticListener.AllListeners.Subscribe(this);
+
+            public void OnNext(DiagnosticListener listener)
+            {
+                if (listener.Name == "HttpHandlerDiagnosticListener")
+                    listener.Subscribe(this, (Predicate<string>)(name => name.StartsWith("System.Net.Http.HttpRequestOut")));
+            }
+
+            public void OnNext(KeyValuePair<string, object> e)
+            {
+                if (e.Key.EndsWith(".Start")) OperationStarted();
+                else if (e.Key.EndsWith(".Stop")) OperationCompleted();
+            }
+
+            public void OnCompleted() { }
+            public void OnError(Exception error) { }
 
             public override void Post(SendOrPostCallback d, object state) => _queue.Add((d, state));
             public override void Send(SendOrPostCallback d, object state) => d(state);
@@ -140,12 +162,16 @@ namespace Android.App
                 try
                 {
                     var end = Environment.TickCount64 + timeoutMs;
-                    while (Environment.TickCount64 < end)
+                    var quiet = 0;
+                    while (Environment.TickCount64 < end && quiet < 2)
                     {
-                        if (_queue.TryTake(out var work, 100))
+                        if (_queue.TryTake(out var work, 50))
+                        {
                             work.Item1(work.Item2);
-                        else if (Volatile.Read(ref _pending) <= 0)
-                            return;
+                            quiet = 0;
+                        }
+                        else
+                            quiet = Volatile.Read(ref _pending) <= 0 ? quiet + 1 : 0;
                     }
                 }
                 finally
