@@ -104,6 +104,7 @@ namespace Android.Views
         {
             var id = attrs.GetAttributeValue(null, "id");
             if (id != null) Id = Context.Resources.GetIdentifier(id.Substring(id.IndexOf('/') + 1), "id", null);
+            if (id != null && Id == 0) throw new InflateException("Resource.Id has no " + id);
             var visibility = attrs.GetAttributeValue(null, "visibility");
             if (visibility != null) Visibility = Enum.Parse<ViewStates>(visibility, true);
             LayoutParameters = new ViewGroup.LayoutParams(Size(attrs.GetAttributeValue(null, "layout_width")), Size(attrs.GetAttributeValue(null, "layout_height")));
