@@ -194,19 +194,6 @@ namespace Android.App
         public SoftInput WindowSoftInputMode { get; set; }
     }
 
-    [AttributeUsage(AttributeTargets.Class)]
-    public sealed class ServiceAttribute : Attribute
-    {
-        public bool Exported { get; set; }
-    }
-
-    [AttributeUsage(AttributeTargets.Class)]
-    public sealed class IntentFilterAttribute : Attribute
-    {
-        public IntentFilterAttribute(string[] actions) { Actions = actions; }
-        public string[] Actions { get; }
-    }
-
     public class Application : Context
     {
         public static Context Context { get; } = new Application();
@@ -250,10 +237,6 @@ namespace Android.App
             Host.Permissions.AddRange(permissions);
             Host.Post(() => OnRequestPermissionsResult(requestCode, permissions, permissions.Select(_ => Permission.Granted).ToArray()));
         }
-
-        public Permission CheckSelfPermission(string permission) => Host.Permissions.Contains(permission) ? Permission.Granted : Permission.Denied;
-
-        public void RunOnUiThread(Action action) => Host.Post(action);
     }
 
     public class Fragment : Java.Lang.Object { }
@@ -338,7 +321,6 @@ namespace Android.App
         public string Id { get; }
         public string Name { get; }
         public NotificationImportance Importance { get; }
-        public string Description { get; set; }
     }
 
     public class NotificationManager : Java.Lang.Object
@@ -356,13 +338,9 @@ namespace Android.OS
 {
     public class Bundle : Java.Lang.Object
     {
-        internal readonly Dictionary<string, object> Values = new Dictionary<string, object>();
-        public string GetString(string key) => Values.TryGetValue(key, out var v) ? v as string : null;
-        public void PutString(string key, string value) => Values[key] = value;
-        public ICollection<string> KeySet() => Values.Keys;
     }
 
-    public enum BuildVersionCodes { O = 26, P = 28, Q = 29 }
+    public enum BuildVersionCodes { Q = 29 }
 
     public static class Build
     {
@@ -382,7 +360,6 @@ namespace Android.Content.PM
     public class PackageInfo : Java.Lang.Object
     {
         public string VersionName { get; set; }
-        public long LongVersionCode { get; set; }
     }
 
     public class PackageManager : Java.Lang.Object

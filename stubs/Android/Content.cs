@@ -51,8 +51,6 @@ namespace Android.Content
             return null;
         }
 
-        public void UnregisterReceiver(BroadcastReceiver receiver) => BroadcastReceiver.Registered.RemoveAll(r => r.Receiver == receiver);
-
         /// <summary>Delivers a broadcast to each receiver registered for its action.</summary>
         public void SendBroadcast(Intent intent)
         {
@@ -81,7 +79,6 @@ namespace Android.Content
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionDial = "android.intent.action.DIAL";
         public const string ActionCall = "android.intent.action.CALL";
-        public const string ActionSend = "android.intent.action.SEND";
         public const string ActionSendto = "android.intent.action.SENDTO";
         public const string ExtraEmail = "android.intent.extra.EMAIL";
         public const string ExtraSubject = "android.intent.extra.SUBJECT";
@@ -95,7 +92,6 @@ namespace Android.Content
         public string Action { get; set; }
         public Android.Net.Uri Data { get; private set; }
         public string Type { get; private set; }
-        public string Package { get; private set; }
         public ActivityFlags Flags { get; private set; }
         public Dictionary<string, object> Extras { get; } = new Dictionary<string, object>();
 
@@ -105,16 +101,11 @@ namespace Android.Content
         public string GetStringExtra(string name) => Extras.TryGetValue(name, out var v) ? v as string : null;
         public bool GetBooleanExtra(string name, bool defaultValue) => Extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
-        public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
         public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
-        public Intent SetType(string type) { Type = type; return this; }
         public Intent SetDataAndType(Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
-        public Intent SetPackage(string package) { Package = package; return this; }
-
-        public static Intent CreateChooser(Intent target, string title) => target;
 
         public override string ToString() =>
-            string.Join(" ", new[] { Action, Data?.ToString(), Type, Package }.Where(x => x != null)
+            string.Join(" ", new[] { Action, Data?.ToString(), Type }.Where(x => x != null)
                 .Concat(Extras.Select(e => $"{e.Key}={(e.Value is string[] a ? string.Join(",", a) : e.Value)}")));
     }
 }
@@ -138,9 +129,6 @@ namespace Android.Content.Res
         public string GetResourceEntryName(int id) => Entry(id)?.Name;
 
         public Drawable GetDrawable(int id) => new Drawable { ResourceName = GetResourceEntryName(id) };
-
-        public string GetString(int id) => Xml("values", "strings").Root.Elements("string")
-            .FirstOrDefault(e => (string)e.Attribute("name") == GetResourceEntryName(id))?.Value;
 
         internal static FieldInfo Entry(int id) => Host.Resource.GetNestedTypes()
             .SelectMany(t => t.GetFields()).FirstOrDefault(f => f.FieldType == typeof(int) && (int)f.GetValue(null) == id && f.DeclaringType.Name != "Styleable");
@@ -206,11 +194,6 @@ namespace Android.Util
     {
         public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics metrics) =>
             unit == ComplexUnitType.Px ? value : value * metrics.Density;
-    }
-
-    public static class Log
-    {
-        public static int Debug(string tag, string message) { Console.Error.WriteLine($"{tag}: {message}"); return 0; }
     }
 }
 

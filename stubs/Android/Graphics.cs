@@ -18,7 +18,6 @@ namespace Android.Graphics
         public byte B => (byte)_argb;
 
         public static Color Argb(int alpha, int red, int green, int blue) => new Color(alpha << 24 | red << 16 | green << 8 | blue);
-        public static Color Rgb(int red, int green, int blue) => Argb(255, red, green, blue);
 
         /// <summary>#RRGGBB or #AARRGGBB, as Android reads it.</summary>
         public static Color ParseColor(string colorString)

@@ -155,8 +155,6 @@ namespace Android.Gms.Maps
             _cameraIdle?.OnCameraIdle();
         }
 
-        public Marker AddMarker(MarkerOptions options) => AddMarker(options, null);
-
         internal Marker AddMarker(MarkerOptions options, object tag)
         {
             var marker = new Marker(options, tag);

@@ -132,7 +132,6 @@ namespace Android.Views
         public ViewGroup(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs) { }
 
         public int ChildCount => Children.Count;
-        public View GetChildAt(int index) => Children[index];
 
         public virtual void AddView(View child)
         {

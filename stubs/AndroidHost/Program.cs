@@ -109,8 +109,12 @@ namespace AndroidHost
             var id = Id(name);
             var navigation = Screen.Views(Host.Front.ContentView).OfType<BottomNavigationView>().FirstOrDefault(n => n.Menu.FindItem(id) != null);
             if (navigation != null) navigation.Select(id);
-            else if (!Find<View>(name).PerformClick() && Find<View>(name) is ViewGroup group)
-                group.Children.OfType<Button>().First().PerformClick();
+            else
+            {
+                var view = Find<View>(name);
+                if (!view.PerformClick() && view is ViewGroup group)
+                    group.Children.OfType<Button>().First().PerformClick();
+            }
         }
 
         private static int Id(string name) => Application.Context.Resources.GetIdentifier(name, "id", null);

@@ -36,8 +36,7 @@ namespace AndroidHost
         {
             yield return view;
             if (!(view is ViewGroup group)) yield break;
-            var children = view is DrawerLayout drawer && !drawer.IsOpen ? group.Children.Take(1) : group.Children;
-            foreach (var child in children)
+            foreach (var child in Children(group))
                 foreach (var v in Views(child))
                     yield return v;
         }
@@ -60,11 +59,12 @@ namespace AndroidHost
                     if (navigation.Menu.GetItem(i).IsVisible)
                         text.AppendLine(new string(' ', depth * 2 + 2) + $"{Name(navigation.Menu.GetItem(i).ItemId)}: {navigation.Menu.GetItem(i).Title}");
             if (view is ViewGroup group && !(view is WebView) && !(view is CustomControls.LinkButton))
-            {
-                var children = view is DrawerLayout drawer && !drawer.IsOpen ? group.Children.Take(1) : group.Children;
-                foreach (var child in children) Print(text, child, depth + 1);
-            }
+                foreach (var child in Children(group)) Print(text, child, depth + 1);
         }
+
+        /// <summary>A group's children; a closed drawer shows only its content, not the drawer.</summary>
+        private static IEnumerable<View> Children(ViewGroup group) =>
+            group is DrawerLayout drawer && !drawer.IsOpen ? group.Children.Take(1) : group.Children;
 
         private static string Describe(View view)
         {

@@ -1,5 +1,4 @@
 using Android.App;
-using Android.Content;
 using VelmeRio.Shared.Constants;
 using VelmeRio.Shared.Model;
 
@@ -14,12 +13,7 @@ namespace VelmeRio.Android.Actions
 
         public static void Open(Activity activity, string name)
         {
-            if (string.IsNullOrWhiteSpace(name))
-            {
-                Alert.Show(activity, MessageText.NoInstagram);
-                return;
-            }
-            Outside.Open(activity, Intent.ActionView, "https://www.instagram.com/" + name.Trim());
+            Outside.OpenProfile(activity, "https://www.instagram.com/", name, MessageText.NoInstagram);
         }
     }
 }

@@ -1,3 +1,4 @@
+using Android.App;
 using Android.Content;
 
 namespace VelmeRio.Android.Actions
@@ -10,6 +11,19 @@ namespace VelmeRio.Android.Actions
         public static void Open(Context context, string action, string uri)
         {
             context.StartActivity(new Intent(action, global::Android.Net.Uri.Parse(uri)));
+        }
+
+        /// <summary>
+        /// Opens a social profile by its name on the site; a missing name is told to the user.
+        /// </summary>
+        public static void OpenProfile(Activity activity, string siteUrl, string name, string missingMessage)
+        {
+            if (string.IsNullOrWhiteSpace(name))
+            {
+                Alert.Show(activity, missingMessage);
+                return;
+            }
+            Open(activity, Intent.ActionView, siteUrl + name.Trim());
         }
     }
 }

@@ -14,9 +14,13 @@ namespace VelmeRio.Android.Helpers
             return ContextCompat.CheckSelfPermission(context, Manifest.Permission.AccessFineLocation) == Permission.Granted;
         }
 
-        public static void RequestLocationPermission(Activity activity)
+        /// <summary>
+        /// The request code tells the answer's receiver which feature asked: the map or GPS
+        /// registration.
+        /// </summary>
+        public static void RequestLocationPermission(Activity activity, PermissionRequestCode requestCode = PermissionRequestCode.MapPermission)
         {
-            ActivityCompat.RequestPermissions(activity, new[] { Manifest.Permission.AccessFineLocation }, (int)PermissionRequestCode.MapPermission);
+            ActivityCompat.RequestPermissions(activity, new[] { Manifest.Permission.AccessFineLocation }, (int)requestCode);
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
-using Android;
 using Android.App;
 using Android.Gms.Location;
-using Android.Support.V4.App;
 using VelmeRio.Android.Helpers;
 using VelmeRio.Shared.Http;
 
@@ -37,7 +35,7 @@ namespace VelmeRio.Android.PushNotifications
             }
             if (!MapLocationPermissionHelper.CanAcccessLocation(_activity))
             {
-                ActivityCompat.RequestPermissions(_activity, new[] { Manifest.Permission.AccessFineLocation }, (int)PermissionRequestCode.LocationNotifyPermission);
+                MapLocationPermissionHelper.RequestLocationPermission(_activity, PermissionRequestCode.LocationNotifyPermission);
                 return;
             }
             try
