@@ -171,14 +171,14 @@ namespace Android.Widget
 
     public abstract class BaseAdapter : Java.Lang.Object
     {
-        internal event Action Changed;
         public abstract int Count { get; }
         public virtual Java.Lang.Object GetItem(int position) => null;
         public abstract long GetItemId(int position);
         public abstract View GetView(int position, View convertView, ViewGroup parent);
         public virtual int GetItemViewType(int position) => 0;
         public virtual int ViewTypeCount => 1;
-        public void NotifyDataSetChanged() => Changed?.Invoke();
+        /// <summary>Lists ask for their rows each time they are shown, so there is nothing to redo.</summary>
+        public void NotifyDataSetChanged() { }
     }
 
     public abstract class BaseAdapter<T> : BaseAdapter
@@ -269,7 +269,6 @@ namespace Android.Widget
         public abstract View GetGroupView(int groupPosition, bool isExpanded, View convertView, ViewGroup parent);
         public abstract View GetChildView(int groupPosition, int childPosition, bool isLastChild, View convertView, ViewGroup parent);
         public abstract bool IsChildSelectable(int groupPosition, int childPosition);
-        public void NotifyDataSetChanged() { }
     }
 
     /// <summary>Groups that open to show their children.</summary>
