@@ -23,6 +23,8 @@ namespace Android.App
         public static readonly List<Intent> OutsideIntents = new List<Intent>();
         public static readonly List<string> Toasts = new List<string>();
         public static readonly List<string> Permissions = new List<string>();
+        /// <summary>Starts of the uris that no app on the device opens (e.g. "tel:", "https://wa.me/").</summary>
+        public static readonly List<string> MissingApps = new List<string>();
         public static AlertDialog Dialog;
         public static Activity Front => Activities.LastOrDefault();
         public static Android.Locations.Location LastLocation;
@@ -53,6 +55,8 @@ namespace Android.App
         {
             if (intent.ComponentType == null)
             {
+                if (MissingApps.Any(app => intent.Data?.ToString().StartsWith(app) == true))
+                    throw new ActivityNotFoundException("No Activity found to handle " + intent);
                 OutsideIntents.Add(intent);
                 return;
             }
@@ -117,6 +121,7 @@ namespace Android.App
             OutsideIntents.Clear();
             Toasts.Clear();
             Permissions.Clear();
+            MissingApps.Clear();
             Dialog = null;
             LastLocation = null;
             InstalledVersion = null;

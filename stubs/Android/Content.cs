@@ -59,6 +59,11 @@ namespace Android.Content
         }
     }
 
+    public class ActivityNotFoundException : Java.Lang.Exception
+    {
+        public ActivityNotFoundException(string message) : base(message) { }
+    }
+
     public abstract class BroadcastReceiver : Java.Lang.Object
     {
         internal static readonly List<(BroadcastReceiver Receiver, IntentFilter Filter, Context Context)> Registered = new List<(BroadcastReceiver, IntentFilter, Context)>();

@@ -78,6 +78,11 @@ namespace VelmeRio.Tests
             Assert.Equal("StartErrorActivity", Host.Front.GetType().Name);
             Assert.Equal("Could not connect to the server. Please check your internet connection.", App.Text("start_error_message_textview"));
 
+            // The server is up again when the user opens a notification: this start goes home.
+            Settings.InitialUrl = Platform.ServerUrl + "/";
+            App.Do("notify Ferry delayed");
+            Assert.IsType<HomeActivity>(Host.Front);
+
             App.Start("0.9.0");
             Assert.Equal("Update Required", Host.Dialog.Title);
             Assert.False(Host.Dialog.Cancelable);
@@ -100,7 +105,7 @@ namespace VelmeRio.Tests
             App.Do("back", "tap action_bookmarks");
             Assert.IsType<BookmarksActivity>(Host.Front);
             App.Do("back", "tap action_about");
-            Assert.StartsWith("App version 1.1.0", App.Text("app_version"));
+            Assert.Equal("Build Version: 1.1.0\nServer: 127", App.Text("app_version"));
             App.Do("back", "tap action_map");
             Assert.StartsWith("android.intent.action.VIEW geo:0,0?q=1+Main+Street", App.LastIntent);
             App.Do("tap action_more");
@@ -250,6 +255,37 @@ namespace VelmeRio.Tests
             App.Do("token device-42");
             Assert.True(App.Received("RegisterDevice {\"appId\":\"10000000-0000-0000-0000-000000000001\",\"deviceToken\":\"device-42\""));
             Assert.True(App.Received("UpdateGps"));
+        }
+
+        [Fact]
+        public void TheKeptPushTokenSendsTheLocationOnEachHomeResumeAfterANewStart()
+        {
+            App.Start();
+            App.Do("token device-77");
+            App.Restart();
+            Host.LastLocation = new Location("gps") { Latitude = 45.5, Longitude = -75.7 };
+            App.Do("tap action_about", "back");
+            Assert.True(App.Received("UpdateGps {\"AppId\":\"10000000-0000-0000-0000-000000000001\",\"DeviceToken\":\"device-77\",\"DeviceType\":\"Android\",\"Latitude\":45.5"));
+        }
+
+        [Fact]
+        public void AContactCallsOnTheFirstTap()
+        {
+            App.Start();
+            App.Do("tap action_more", "pick leftdrawer 12", "pick contactsListView 1");
+            Assert.Equal("android.intent.action.CALL tel:555-000-1111", App.LastIntent);
+        }
+
+        [Fact]
+        public void AnActionWithoutAnAppOnTheDeviceSaysSo()
+        {
+            App.Start();
+            Host.MissingApps.AddRange(new[] { "tel:", "geo:" });
+            App.Do("tap action_more", "pick leftdrawer 1");
+            Assert.Equal("This device has no calling capability. Phone number: 555-000-1111", Host.Dialog.Message);
+            App.Do("press OK", "pick leftdrawer 4");
+            Assert.Equal("Cannot open maps application.", Host.Dialog.Message);
+            Assert.Empty(Host.OutsideIntents);
         }
     }
 }

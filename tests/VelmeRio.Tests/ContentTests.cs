@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using JalvaTra.Api;
 using JalvaTra.Api.Enums;
 using VelmeRio.Shared.FileSystem;
 using VelmeRio.Shared.Http;
 using VelmeRio.Shared.Model.Bookmarks;
+using VelmeRio.Shared.Model.Directories;
 using VelmeRio.Shared.Model.Map;
 using VelmeRio.Shared.Model.Search;
 using VelmeRio.Shared.SignIn;
@@ -57,6 +60,15 @@ namespace VelmeRio.Tests
             var groups = EverythingMap.MapMarkers;
 
             Assert.Equal(new[] { "#AA3300/3/3", "#0033AA/1/1" }, groups.Select(g => $"{g.Colour}/{g.Icon}/{g.MapMarkers.Count}"));
+        }
+
+        [Fact]
+        public void AContainerWhoseListingsHaveNoCoordinatesHasNoViewOnMap()
+        {
+            var listing = new ListingDto { Id = Guid.NewGuid(), IsActive = true, ViewOnMap = true, Addresses = new List<AddressDto> { new AddressDto() } };
+            var container = new ListingContainerModel(new ListingContainerDto { Id = Guid.NewGuid(), ViewOnMap = true, Children = new List<DirectoryItemDto> { listing } }, null);
+
+            Assert.False(container.ShowViewOnMap);
         }
 
         [Fact]

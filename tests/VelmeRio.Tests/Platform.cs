@@ -28,7 +28,6 @@ namespace VelmeRio.Tests
             Settings.InitialUrl = ServerUrl + "/";
             Settings.AppId = "10000000-0000-0000-0000-000000000001";
             Version = "1.1.0";
-            ContentServer.ErrorCode = ContentErrorType.None;
             Server.RedirectUrl = null;
             var platform = new Platform();
             // A fresh device each time: no cached package, files, bookmarks or built model.

@@ -4,7 +4,7 @@ using VelmeRio.Shared.Constants;
 namespace VelmeRio.Android.Actions
 {
     /// <summary>
-    /// Tells the user that a home action has nothing configured.
+    /// Tells the user that an action has nothing configured or no app to open it.
     /// </summary>
     public static class Alert
     {

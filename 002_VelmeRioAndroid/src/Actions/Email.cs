@@ -23,7 +23,7 @@ namespace VelmeRio.Android.Actions
             intent.PutExtra(Intent.ExtraEmail, new[] { email });
             if (subject != null) intent.PutExtra(Intent.ExtraSubject, subject);
             if (body != null) intent.PutExtra(Intent.ExtraText, body);
-            activity.StartActivity(intent);
+            Outside.Start(activity, intent, MessageText.NoEmailSetupError + email);
         }
     }
 }

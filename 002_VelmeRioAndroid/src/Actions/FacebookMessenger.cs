@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Content;
 using System.Net;
+using VelmeRio.Shared.Constants;
 
 namespace VelmeRio.Android.Actions
 {
@@ -8,7 +9,7 @@ namespace VelmeRio.Android.Actions
     {
         public static void Open(Activity activity, string pageName, string refParam)
         {
-            Outside.Open(activity, Intent.ActionView, $"https://m.me/{pageName}?ref={WebUtility.UrlEncode(refParam)}");
+            Outside.Open(activity, Intent.ActionView, $"https://m.me/{pageName}?ref={WebUtility.UrlEncode(refParam)}", MessageText.NoFacebookMessenger);
         }
     }
 }

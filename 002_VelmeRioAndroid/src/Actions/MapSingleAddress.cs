@@ -26,7 +26,7 @@ namespace VelmeRio.Android.Actions
         {
             var query = global::System.Net.WebUtility.UrlEncode(address);
             var name = global::System.Net.WebUtility.UrlEncode(label);
-            Outside.Open(activity, Intent.ActionView, $"geo:0,0?q={query}({name})");
+            Outside.Open(activity, Intent.ActionView, $"geo:0,0?q={query}({name})", MessageText.CannotLaunchMapError);
         }
     }
 }

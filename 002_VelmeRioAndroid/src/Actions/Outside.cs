@@ -13,6 +13,26 @@ namespace VelmeRio.Android.Actions
             context.StartActivity(new Intent(action, global::Android.Net.Uri.Parse(uri)));
         }
 
+        public static void Open(Activity activity, string action, string uri, string noAppMessage)
+        {
+            Start(activity, new Intent(action, global::Android.Net.Uri.Parse(uri)), noAppMessage);
+        }
+
+        /// <summary>
+        /// Starts the intent; a device with no app for it is told so with the message.
+        /// </summary>
+        public static void Start(Activity activity, Intent intent, string noAppMessage)
+        {
+            try
+            {
+                activity.StartActivity(intent);
+            }
+            catch (ActivityNotFoundException)
+            {
+                Alert.Show(activity, noAppMessage);
+            }
+        }
+
         /// <summary>
         /// Opens a social profile by its name on the site; a missing name is told to the user.
         /// </summary>

@@ -21,7 +21,7 @@ namespace VelmeRio.Android.Actions
             }
             var intent = new Intent(Intent.ActionSendto, global::Android.Net.Uri.Parse("smsto:" + number));
             if (message != null) intent.PutExtra("sms_body", message);
-            activity.StartActivity(intent);
+            Outside.Start(activity, intent, MessageText.NoTextMessageApp);
         }
     }
 }

@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Content;
 using System.Net;
+using VelmeRio.Shared.Constants;
 
 namespace VelmeRio.Android.Actions
 {
@@ -8,7 +9,7 @@ namespace VelmeRio.Android.Actions
     {
         public static void Open(Activity activity, string number, string message)
         {
-            Outside.Open(activity, Intent.ActionView, $"https://wa.me/{number}?text={WebUtility.UrlEncode(message)}");
+            Outside.Open(activity, Intent.ActionView, $"https://wa.me/{number}?text={WebUtility.UrlEncode(message)}", MessageText.NoWhatsAppMessage);
         }
     }
 }

@@ -6,6 +6,7 @@ using Android.Support.V7.App;
 using Android.Widget;
 using VelmeRio.Android.Actions.Selectors;
 using VelmeRio.Android.Activities.Toolbar;
+using VelmeRio.Android.Helpers;
 using VelmeRio.Shared.Model;
 
 namespace VelmeRio.Android.Activities
@@ -26,6 +27,15 @@ namespace VelmeRio.Android.Activities
             var listView = FindViewById<ListView>(Resource.Id.contactsListView);
             listView.Adapter = new ArrayAdapter<string>(this, Resource.Layout.PulloutMenuItemView, contacts.Select(c => $"{c.Type}: {c.Value1}").ToList());
             listView.ItemClick += (sender, e) => ContactsActionHelper.OnContactClick(this, contacts[e.Position]);
+        }
+
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
+        {
+            if (requestCode == (int)PermissionRequestCode.CallPermission)
+            {
+                CallHelper.OnRequestPermissionsResult(this, permissions, grantResults);
+            }
+            base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
         }
     }
 }

@@ -4,6 +4,8 @@ using Android.Content;
 using Android.Content.PM;
 using Android.Support.V4.App;
 using Android.Support.V4.Content;
+using VelmeRio.Android.Actions;
+using VelmeRio.Shared.Constants;
 
 namespace VelmeRio.Android.Helpers
 {
@@ -46,12 +48,12 @@ namespace VelmeRio.Android.Helpers
                 StartCall(activity, number);
                 return;
             }
-            activity.StartActivity(new Intent(Intent.ActionDial, global::Android.Net.Uri.Parse("tel:" + number)));
+            Outside.Start(activity, new Intent(Intent.ActionDial, global::Android.Net.Uri.Parse("tel:" + number)), MessageText.NoCallingError + number);
         }
 
         private static void StartCall(Activity activity, string phoneNumber)
         {
-            activity.StartActivity(new Intent(Intent.ActionCall, global::Android.Net.Uri.Parse("tel:" + phoneNumber)));
+            Outside.Start(activity, new Intent(Intent.ActionCall, global::Android.Net.Uri.Parse("tel:" + phoneNumber)), MessageText.NoCallingError + phoneNumber);
         }
     }
 }

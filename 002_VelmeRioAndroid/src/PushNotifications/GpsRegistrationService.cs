@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Android.App;
 using Android.Gms.Location;
 using VelmeRio.Android.Helpers;
@@ -13,10 +14,17 @@ namespace VelmeRio.Android.PushNotifications
     {
         public const string DeviceType = "Android";
 
+        private static string TokenFile => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PushToken.txt");
+
         /// <summary>
-        /// The push token, set when the token refresh arrives; nothing is sent before it.
+        /// The push token, kept in the app's data folder when the token refresh arrives, so it
+        /// lasts across starts; nothing is sent before it.
         /// </summary>
-        public static string DeviceToken;
+        public static string DeviceToken
+        {
+            get => File.Exists(TokenFile) ? File.ReadAllText(TokenFile) : null;
+            set => File.WriteAllText(TokenFile, value);
+        }
 
         private readonly Activity _activity;
         private readonly FusedLocationProviderClient _locationClient;

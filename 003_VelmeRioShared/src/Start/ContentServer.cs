@@ -24,6 +24,7 @@ namespace VelmeRio.Shared.Start
         /// </summary>
         public static void Download()
         {
+            ErrorCode = ContentErrorType.None;
             var success = ServerCheckOk();
             if (!success) return;
 

@@ -51,7 +51,7 @@ namespace VelmeRio.Android.Activities.Directory
         {
             _context = context;
             _menu = menu;
-            // With a top pick the list comes from PagesWithTopPick, so position 0 is the top pick.
+            // With a top pick it is put before the items, so position 0 is the top pick.
             _thumbnailItems = HasTopPick
                 ? _menu.Items.Prepend(_menu.TopPick).ToList()
                 : _menu.Items;

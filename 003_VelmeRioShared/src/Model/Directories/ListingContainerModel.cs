@@ -25,7 +25,7 @@ namespace VelmeRio.Shared.Model.Directories
         /// <summary>
         /// Shown only when the DTO allows it and at least one listing has geocoded coordinates.
         /// </summary>
-        public bool ShowViewOnMap => _listingContainerDto.ViewOnMap && MapMarkers.Count > 0;
+        public bool ShowViewOnMap => _listingContainerDto.ViewOnMap && MapMarkers.Any(g => g.MapMarkers.Count > 0);
 
         /// <summary>
         /// Markers are built on first read and cached.
