@@ -106,18 +106,23 @@ namespace Android.App
             }
         }
 
-        /// <summary>The back key: closes the dialog, else finishes the front activity.</summary>
+        /// <summary>The back key: closes a cancelable dialog (others stay open), else finishes the front activity.</summary>
         public static void Back()
         {
-            if (Dialog != null) Dialog.Dismiss();
+            if (Dialog != null)
+            {
+                if (Dialog.Cancelable) Dialog.Dismiss();
+            }
             else Front?.OnBackPressed();
             Pump();
         }
 
-        /// <summary>Clears every activity, dialog and record, for a new start.</summary>
+        /// <summary>Clears every activity, dialog, receiver, channel and record, for a new start.</summary>
         public static void Reset()
         {
             Activities.Clear();
+            BroadcastReceiver.Registered.Clear();
+            NotificationManager.Channels.Clear();
             OutsideIntents.Clear();
             Toasts.Clear();
             Permissions.Clear();
@@ -194,7 +199,6 @@ namespace Android.App
         public string Theme { get; set; }
         public bool MainLauncher { get; set; }
         public bool NoHistory { get; set; }
-        public bool Exported { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
         public SoftInput WindowSoftInputMode { get; set; }
     }
@@ -360,7 +364,7 @@ namespace Android.Content.PM
 {
     public enum Permission { Denied = -1, Granted = 0 }
 
-    public enum ScreenOrientation { Unspecified = -1, Portrait = 1 }
+    public enum ScreenOrientation { Portrait = 1 }
 
     public class PackageInfo : Java.Lang.Object
     {

@@ -28,7 +28,7 @@ namespace Android.Content
         public Resources Resources => Resources.Instance;
         public string PackageName => "com.velmerio.android";
         public PackageManager PackageManager { get; } = new PackageManager();
-        public Java.IO.File CacheDir => new Java.IO.File(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "velmerio-cache")).FullName);
+        public Java.IO.File CacheDir => new Java.IO.File(Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "cache")).FullName);
 
         public virtual void StartActivity(Intent intent) => Host.Start(intent);
 
@@ -77,7 +77,7 @@ namespace Android.Content
     }
 
     [Flags]
-    public enum ActivityFlags { NewTask = 0x10000000, SingleTop = 0x20000000, ClearTop = 0x04000000 }
+    public enum ActivityFlags { SingleTop = 0x20000000, ClearTop = 0x04000000 }
 
     public class Intent : Java.Lang.Object
     {
@@ -106,7 +106,6 @@ namespace Android.Content
         public string GetStringExtra(string name) => Extras.TryGetValue(name, out var v) ? v as string : null;
         public bool GetBooleanExtra(string name, bool defaultValue) => Extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
-        public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
         public Intent SetDataAndType(Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
 
         public override string ToString() =>
@@ -193,7 +192,7 @@ namespace Android.Util
         public float Density { get; set; } = 2.625f;
     }
 
-    public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2 }
+    public enum ComplexUnitType { Px = 0, Dip = 1 }
 
     public static class TypedValue
     {

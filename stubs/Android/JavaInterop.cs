@@ -236,8 +236,7 @@ namespace Android.Runtime
     public enum JniHandleOwnership
     {
         DoNotTransfer = 0,
-        TransferLocalRef = 1,
-        TransferGlobalRef = 2
+        TransferLocalRef = 1
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
@@ -249,7 +248,6 @@ namespace Android.Runtime
         public string? Signature { get; set; }
         public string? Connector { get; set; }
         public bool DoNotGenerateAcw { get; set; }
-        public string? ApiSince { get; set; }
     }
 
     public interface IJavaObject : IDisposable

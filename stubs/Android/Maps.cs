@@ -305,7 +305,7 @@ namespace Com.Google.Maps.Android.Clustering.View
 
 namespace Bumptech.Glide.Load
 {
-    public enum DataSource { Local, Remote, MemoryCache }
+    public enum DataSource { Local, Remote }
 }
 
 namespace Bumptech.Glide.Load.Engine
@@ -397,7 +397,10 @@ namespace Bumptech.Glide
         public void Clear(Bumptech.Glide.Request.Target.ITarget target) { }
     }
 
-    /// <summary>Gives the view its placeholder and keeps what it was to load; Submit downloads it.</summary>
+    /// <summary>
+    /// Gives the view its placeholder and keeps what it was to load; Submit downloads it, and so
+    /// does Into when a listener waits for the result.
+    /// </summary>
     public class RequestBuilder : Java.Lang.Object
     {
         private readonly Java.Lang.Object _model;
@@ -413,7 +416,20 @@ namespace Bumptech.Glide
         {
             if (_placeholder != null) view.SetImageDrawable(_placeholder);
             Glide.Loads[view] = _model.ToString();
-            _listener?.OnResourceReady(null, _model, null, Bumptech.Glide.Load.DataSource.Remote, true);
+            if (_listener != null) Load(_listener, _model);
+        }
+
+        /// <summary>Downloads the model as Submit does and tells the listener how it went.</summary>
+        private static async void Load(IRequestListener listener, Java.Lang.Object model)
+        {
+            Bitmap bitmap = null;
+            try
+            {
+                bitmap = await Glide.Download(model);
+            }
+            catch (HttpRequestException) { }
+            if (bitmap != null) listener.OnResourceReady(bitmap, model, null, Bumptech.Glide.Load.DataSource.Remote, true);
+            else listener.OnLoadFailed(new Bumptech.Glide.Load.Engine.GlideException("Failed to load " + model), model, null, true);
         }
 
         public IFutureTarget Submit() => new FutureTarget(_model);

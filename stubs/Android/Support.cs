@@ -97,7 +97,6 @@ namespace Android.Support.V4.Widget
         public DrawerLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public bool IsOpen { get; private set; }
         public void OpenDrawer(int gravity) => IsOpen = true;
-        public void CloseDrawer(int gravity) => IsOpen = false;
     }
 
     public class CircularProgressDrawable : Drawable

@@ -21,7 +21,7 @@ namespace Android.Views
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
     [Flags]
-    public enum GravityFlags { Center = 17, CenterHorizontal = 1, CenterVertical = 16, Left = 3, Right = 5, Start = 8388611 }
+    public enum GravityFlags { Center = 17, CenterHorizontal = 1, Left = 3, Right = 5, Start = 8388611 }
 
     public enum FocusSearchDirection { Up = 33, Down = 130, Left = 17, Right = 66 }
 
@@ -339,7 +339,7 @@ namespace Android.Views
 
 namespace Android.Views.InputMethods
 {
-    public enum ImeAction { None = 1, Go = 2, Search = 3, Send = 4, Next = 5, Done = 6 }
+    public enum ImeAction { None = 1, Search = 3, Send = 4, Next = 5, Done = 6 }
 
     public class InputMethodManager : Java.Lang.Object
     {

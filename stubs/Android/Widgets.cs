@@ -16,7 +16,7 @@ using Android.Views.InputMethods;
 
 namespace Android.Widget
 {
-    public enum ToastLength { Short = 0, Long = 1 }
+    public enum ToastLength { Short = 0 }
 
     public class Toast : Java.Lang.Object
     {
@@ -88,7 +88,7 @@ namespace Android.Widget
         public void SetImageDrawable(Drawable drawable) => Drawable = drawable;
         public void SetScaleType(ScaleType scaleType) => Scale = scaleType;
 
-        public enum ScaleType { Center, FitCenter, CenterCrop }
+        public enum ScaleType { Center, FitCenter }
     }
 
     public class ImageButton : ImageView
@@ -177,8 +177,9 @@ namespace Android.Widget
         public abstract View GetView(int position, View convertView, ViewGroup parent);
         public virtual int GetItemViewType(int position) => 0;
         public virtual int ViewTypeCount => 1;
-        /// <summary>Lists ask for their rows each time they are shown, so there is nothing to redo.</summary>
-        public void NotifyDataSetChanged() { }
+        internal event Action Changed;
+        /// <summary>Lists ask for their rows each time they are shown; only their empty views change.</summary>
+        public void NotifyDataSetChanged() => Changed?.Invoke();
     }
 
     public abstract class BaseAdapter<T> : BaseAdapter
@@ -227,11 +228,31 @@ namespace Android.Widget
     public class ListView : AdapterView
     {
         private readonly List<View> _headers = new List<View>();
+        private BaseAdapter _adapter;
+        private View _emptyView;
 
         public ListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
-        public BaseAdapter Adapter { get; set; }
-        public View EmptyView { get; set; }
+        public BaseAdapter Adapter
+        {
+            get => _adapter;
+            set
+            {
+                _adapter = value;
+                if (value != null) value.Changed += UpdateEmptyStatus;
+                UpdateEmptyStatus();
+            }
+        }
+
+        public View EmptyView
+        {
+            get => _emptyView;
+            set
+            {
+                _emptyView = value;
+                UpdateEmptyStatus();
+            }
+        }
         public int DividerHeight { get; set; }
         public Color CacheColorHint { get; set; }
         public int HeaderViewsCount => _headers.Count;
@@ -245,6 +266,15 @@ namespace Android.Widget
         public virtual IList<View> Rows() => _headers.Concat(Enumerable.Range(0, Adapter?.Count ?? 0).Select(i => Adapter.GetView(i, null, this))).ToList();
 
         public void PerformItemClick(int position) => ItemClick?.Invoke(this, new ItemClickEventArgs(position));
+
+        /// <summary>The empty view shows, in the list's place, only while the adapter has no items.</summary>
+        private void UpdateEmptyStatus()
+        {
+            if (_emptyView == null) return;
+            var empty = (_adapter?.Count ?? 0) == 0;
+            _emptyView.Visibility = empty ? ViewStates.Visible : ViewStates.Gone;
+            Visibility = empty ? ViewStates.Gone : ViewStates.Visible;
+        }
 
         internal override View Find(int id) => base.Find(id) ?? _headers.Select(h => h.Find(id)).FirstOrDefault(v => v != null);
     }
@@ -399,6 +429,6 @@ namespace Android.Text
 {
     public static class TextUtils
     {
-        public enum TruncateAt { Start, Middle, End }
+        public enum TruncateAt { Start, End }
     }
 }

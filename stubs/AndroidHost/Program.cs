@@ -1,6 +1,7 @@
 // Stand-in: the host's part of Android and no more. It starts the app's MainLauncher activity on
 // the Android stand-in, prints the screen in front and takes the user's typed commands.
 using System;
+using System.Globalization;
 using System.Linq;
 using Android.App;
 using Android.Content;
@@ -14,7 +15,7 @@ namespace AndroidHost
 {
     public static class Program
     {
-        private const string Help = "commands: tap <id> | type <id> <text> | submit <id> | pick <list id> <n> | row <list id> <n> <id> | press <dialog button> | marker <n> | token <value> | notify <message> | back | quit";
+        private const string Help = "commands: tap <id> | type <id> <text> | submit <id> | pick <list id> <n> | row <list id> <n> <id> | press <dialog button> | marker <n> | location <lat> <lon> | token <value> | notify <message> | back | quit";
 
         public static void Main(string[] args)
         {
@@ -76,7 +77,7 @@ namespace AndroidHost
                     break;
                 case "row":
                     var row = Find<ListView>(words[1]).Rows()[int.Parse(words[2])];
-                    row.FindViewById<View>(Id(words[3])).PerformClick();
+                    Find<View>(row, words[3]).PerformClick();
                     break;
                 case "press":
                     (Host.Dialog ?? throw new InvalidOperationException("no dialog is open")).Press(string.Join(" ", words.Skip(1)));
@@ -84,6 +85,10 @@ namespace AndroidHost
                 case "marker":
                     var map = ((Android.Gms.Maps.MapFragment)Host.Front.FragmentManager.FindFragmentByTag("map")).Map;
                     map.ClickInfoWindow(map.Markers[int.Parse(words[1])]);
+                    break;
+                case "location":
+                    // The device's last known location, which the fused location client gives.
+                    Host.LastLocation = new Android.Locations.Location("gps") { Latitude = double.Parse(words[1], CultureInfo.InvariantCulture), Longitude = double.Parse(words[2], CultureInfo.InvariantCulture) };
                     break;
                 case "token":
                     Host.Front.SendBroadcast(new Intent(VelmeRio.Android.PushNotifications.TokenRefreshReceiver.TokenRefreshAction)
@@ -119,7 +124,13 @@ namespace AndroidHost
 
         private static int Id(string name) => Application.Context.Resources.GetIdentifier(name, "id", null);
 
-        private static T Find<T>(string name) where T : View =>
-            Host.Front.FindViewById<T>(Id(name)) ?? throw new InvalidOperationException("no view " + name + " on this screen");
+        private static T Find<T>(string name) where T : View => Find<T>(Host.Front.ContentView, name);
+
+        private static T Find<T>(View root, string name) where T : View =>
+            root.FindViewById<T>(Id(name)) is T view && Shown(view) ? view : throw new InvalidOperationException("no view " + name + " on this screen");
+
+        /// <summary>Whether the user can reach the view: it and the views that hold it are shown.</summary>
+        private static bool Shown(View view) =>
+            view.Visibility == ViewStates.Visible && (view.Parent == null || Screen.Children(view.Parent).Contains(view) && Shown(view.Parent));
     }
 }

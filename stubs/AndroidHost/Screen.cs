@@ -31,9 +31,10 @@ namespace AndroidHost
             return text.ToString();
         }
 
-        /// <summary>Every view of a tree, the drawer's only once it is open.</summary>
+        /// <summary>Every shown view of a tree, the drawer's only once it is open.</summary>
         public static IEnumerable<View> Views(View view)
         {
+            if (view.Visibility != ViewStates.Visible) yield break;
             yield return view;
             if (!(view is ViewGroup group)) yield break;
             foreach (var child in Children(group))
@@ -50,8 +51,7 @@ namespace AndroidHost
             {
                 var rows = list.Rows();
                 for (var i = 0; i < rows.Count; i++)
-                    text.AppendLine(new string(' ', depth * 2 + 2) + $"[{i}] " + string.Join(" | ", Views(rows[i]).Where(v => v.Visibility == ViewStates.Visible).Select(Describe).Where(d => d != null)));
-                if (rows.Count == 0 && list.EmptyView != null) text.AppendLine(new string(' ', depth * 2 + 2) + "(empty)");
+                    text.AppendLine(new string(' ', depth * 2 + 2) + $"[{i}] " + string.Join(" | ", Views(rows[i]).Select(Describe).Where(d => d != null)));
                 return;
             }
             if (view is BottomNavigationView navigation)
@@ -63,7 +63,7 @@ namespace AndroidHost
         }
 
         /// <summary>A group's children; a closed drawer shows only its content, not the drawer.</summary>
-        private static IEnumerable<View> Children(ViewGroup group) =>
+        public static IEnumerable<View> Children(ViewGroup group) =>
             group is DrawerLayout drawer && !drawer.IsOpen ? group.Children.Take(1) : group.Children;
 
         private static string Describe(View view)

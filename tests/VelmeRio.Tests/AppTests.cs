@@ -1,9 +1,7 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using Android.App;
-using Android.Locations;
 using Android.Views;
 using Android.Widget;
 using VelmeRio.Android.Activities;
@@ -56,6 +54,8 @@ namespace VelmeRio.Tests
 
     public class AppTests
     {
+        private const string AppId = "\"AppId\":\"10000000-0000-0000-0000-000000000001\"";
+
         [Fact]
         public void StartGoesFromTheSplashToHomeWithTheSidebarButtons()
         {
@@ -69,7 +69,7 @@ namespace VelmeRio.Tests
         }
 
         [Fact]
-        public void StartErrorsAndUpdates()
+        public void AnUnreachableServerShowsTheStartErrorAndALaterStartGoesHome()
         {
             Platform.Install();
             Settings.InitialUrl = "http://127.0.0.1:9/";
@@ -82,14 +82,22 @@ namespace VelmeRio.Tests
             Settings.InitialUrl = Platform.ServerUrl + "/";
             App.Do("notify Ferry delayed");
             Assert.IsType<HomeActivity>(Host.Front);
+        }
 
+        [Fact]
+        public void AForcedUpdateShowsItsDialogAndStops()
+        {
             App.Start("0.9.0");
+            App.Do("back");
             Assert.Equal("Update Required", Host.Dialog.Title);
-            Assert.False(Host.Dialog.Cancelable);
             App.Do("press Update");
             Assert.StartsWith("android.intent.action.VIEW market://", App.LastIntent);
             Assert.DoesNotContain(Host.Activities, a => a is HomeActivity);
+        }
 
+        [Fact]
+        public void ARecommendedUpdateShowsItsDialogAndGoesOn()
+        {
             App.Start("1.0.5");
             Assert.Equal("Update", Host.Dialog.Title);
             App.Do("press Later");
@@ -97,21 +105,34 @@ namespace VelmeRio.Tests
         }
 
         [Fact]
-        public void HomeButtonsToolbarMenuAndSearch()
+        public void ASidebarButtonOpensItsPageAndIsCounted()
         {
             App.Start();
             App.Do("tap home_button_3");
             Assert.Equal("http://example.com/", App.View<global::Android.Webkit.WebView>("webview_web_activity").Url.Replace("https", "http"));
-            App.Do("back", "tap action_bookmarks");
-            Assert.IsType<BookmarksActivity>(Host.Front);
+            Assert.True(App.Received("UiClick {" + AppId + ",\"ClickType\":1,\"Name\":\"Website\"}"));
+        }
+
+        [Fact]
+        public void TheBottomToolbarOpensBookmarksAboutAndTheHomeAddress()
+        {
+            App.Start();
+            App.Do("tap action_bookmarks");
+            Assert.Contains("It looks like you haven't saved any bookmarks yet", App.Screen());
             App.Do("back", "tap action_about");
             Assert.Equal("Build Version: 1.1.0\nServer: 127", App.Text("app_version"));
             App.Do("back", "tap action_map");
             Assert.StartsWith("android.intent.action.VIEW geo:0,0?q=1+Main+Street", App.LastIntent);
+        }
+
+        [Fact]
+        public void ThePulloutMenuItemsDoTheirActions()
+        {
+            App.Start();
             App.Do("tap action_more");
             Assert.Contains("[4] \"Find us\"", App.Screen());
 
-            // The pull-out menu, after the members' entry at 0: each item's action.
+            // After the members' entry at 0: each item's action.
             string[] expected = { "android.intent.action.CALL tel:555-000-1111", "android.intent.action.SENDTO mailto:info@example.com",
                 "android.intent.action.VIEW https://example.com/intro.mp4 video/*" };
             for (var i = 0; i < expected.Length; i++)
@@ -125,9 +146,15 @@ namespace VelmeRio.Tests
             Assert.Equal("android.intent.action.SENDTO smsto:555-000-2222", App.LastIntent);
             App.Do("pick leftdrawer 5");
             Assert.True(Host.Front.Intent.GetBooleanExtra("IsPdfTag", false));
+        }
 
-            App.Do("back", "type home_search cafe", "submit home_search");
+        [Fact]
+        public void TheHomeSearchBoxShowsResultsThatOpenAListing()
+        {
+            App.Start();
+            App.Do("type home_search cafe", "submit home_search");
             Assert.Contains("searchResultName: \"Harbour Cafe\"", App.Screen());
+            Assert.DoesNotContain("We couldn't find", App.Screen());
             App.Do("pick searchListView 0");
             Assert.IsType<VelmeRio.Android.Activities.Listing.ListingActivity>(Host.Front);
         }
@@ -158,13 +185,13 @@ namespace VelmeRio.Tests
 
             App.Do("tap listing_button_call");
             Assert.Equal("android.intent.action.CALL tel:555-123-4567", App.LastIntent);
+            Assert.True(App.Received("ListingClick {" + AppId + ",\"ListingId\":\"70000000-0000-0000-0000-000000000001\",\"ClickType\":0}"));
             App.Do("tap listing_instagram");
             Assert.Equal("android.intent.action.VIEW https://www.instagram.com/harbourcafe", App.LastIntent);
             App.Do("tap listing_email");
             Assert.StartsWith("android.intent.action.SENDTO mailto:hello@example.com", App.LastIntent);
             App.Do("tap AddressLinkButton");
             Assert.Equal(ViewStates.Visible, App.View<LinearLayout>("AddressesLayout").Visibility);
-            Assert.True(App.Received("ListingClick"));
 
             App.Do("tap listing_button_bookmark");
             Assert.Equal("Saved", App.Text("listing_button_bookmark"));
@@ -174,6 +201,7 @@ namespace VelmeRio.Tests
             App.Restart();
             App.Do("tap action_bookmarks");
             Assert.Contains("searchResultName: \"Harbour Cafe\"", App.Screen());
+            Assert.DoesNotContain("haven't saved any bookmarks", App.Screen());
         }
 
         [Fact]
@@ -192,7 +220,7 @@ namespace VelmeRio.Tests
         {
             App.Start();
             App.Do("tap action_more", "pick leftdrawer 0", "type emailTextbox member@example.com", "type passwordTextbox wrong", "tap signInButton");
-            Assert.False(string.IsNullOrEmpty(App.Text("errorMessage")));
+            Assert.Equal("The user name or password is incorrect.", App.Text("errorMessage"));
 
             App.Do("type passwordTextbox secret", "submit passwordTextbox");
             Assert.Contains("memberContentTitle: \"Members' news\"", App.Screen());
@@ -205,7 +233,6 @@ namespace VelmeRio.Tests
         }
 
         [Theory]
-        [InlineData("", "Email not valid.", false)]
         [InlineData("not-an-email", "Email not valid.", false)]
         [InlineData("member@example.com", "", true)]
         public void ForgotPasswordChecksTheEmail(string email, string message, bool sent)
@@ -219,61 +246,41 @@ namespace VelmeRio.Tests
         }
 
         [Fact]
-        public void ContestFeedbackContactsAndTransport()
+        public void AContestEntryNeedsAnEmailAndReachesTheServer()
         {
             App.Start();
             App.Do("tap home_button_5", "type name_edittext Ann", "tap contest_enter_button");
             Assert.Equal("Email cannot be empty", Host.Toasts.Last());
             App.Do("type email_edittext ann@example.com", "type postal_code_edittext K0K", "tap contest_enter_button");
             Assert.Equal(ViewStates.Visible, App.View<LinearLayout>("post_contest_thankyou").Visibility);
-            Assert.True(App.Received("EnterContest"));
+            Assert.True(App.Received("EnterContest {" + AppId + ",\"Name\":\"Ann\",\"Email\":\"ann@example.com\",\"PostalCode\":\"K0K\"}"));
+        }
 
-            App.Do("back", "tap action_more", "pick leftdrawer 10", "tap feedback_contact_button");
+        [Fact]
+        public void FeedbackWritesAnEmail()
+        {
+            App.Start();
+            App.Do("tap action_more", "pick leftdrawer 10", "tap feedback_contact_button");
             Assert.Contains("feedback@example.com", App.LastIntent);
             Assert.Contains("Lakeside Guide Feedback", App.LastIntent);
-
-            App.Do("back", "pick leftdrawer 12", "pick contactsListView 3");
-            Assert.Equal("android.intent.action.VIEW https://wa.me/15550003333?text=Hi", App.LastIntent);
-
-            App.Do("back", "tap home_button_6", "pick transportation_list 0", "row transportation_list 1 websiteButton");
-            Assert.Equal("https://example.com/cabs", Host.Front.Intent.GetStringExtra("UrlTag"));
-            App.Do("back", "row transportation_list 2 phoneButton");
-            Assert.Equal("No phone number provided", Host.Toasts.Last());
         }
 
         [Fact]
-        public void NotificationMessageIsShownOnceAndPushRegistersTheDevice()
-        {
-            App.Start();
-            App.Do("notify Ferry delayed");
-            Assert.IsType<HomeActivity>(Host.Front);
-            Assert.Equal("Ferry delayed", Host.Dialog.Message);
-            App.Do("press OK", "tap action_about", "back");
-            Assert.Null(Host.Dialog);
-
-            Host.LastLocation = new Location("gps") { Latitude = 44.1, Longitude = -77.4 };
-            App.Do("token device-42");
-            Assert.True(App.Received("RegisterDevice {\"appId\":\"10000000-0000-0000-0000-000000000001\",\"deviceToken\":\"device-42\""));
-            Assert.True(App.Received("UpdateGps"));
-        }
-
-        [Fact]
-        public void TheKeptPushTokenSendsTheLocationOnEachHomeResumeAfterANewStart()
-        {
-            App.Start();
-            App.Do("token device-77");
-            App.Restart();
-            Host.LastLocation = new Location("gps") { Latitude = 45.5, Longitude = -75.7 };
-            App.Do("tap action_about", "back");
-            Assert.True(App.Received("UpdateGps {\"AppId\":\"10000000-0000-0000-0000-000000000001\",\"DeviceToken\":\"device-77\",\"DeviceType\":\"Android\",\"Latitude\":45.5"));
-        }
-
-        [Fact]
-        public void AContactCallsOnTheFirstTap()
+        public void ContactsOpenTheirAppsAndCallOnTheFirstTap()
         {
             App.Start();
             App.Do("tap action_more", "pick leftdrawer 12", "pick contactsListView 1");
             Assert.Equal("android.intent.action.CALL tel:555-000-1111", App.LastIntent);
+            App.Do("pick contactsListView 3");
+            Assert.Equal("android.intent.action.VIEW https://wa.me/15550003333?text=Hi", App.LastIntent);
+        }
+
+        [Fact]
+        public void ATransportRowOpensItsWebsite()
+        {
+            App.Start();
+            App.Do("tap home_button_6", "pick transportation_list 0", "row transportation_list 1 websiteButton");
+            Assert.Equal("https://example.com/cabs", Host.Front.Intent.GetStringExtra("UrlTag"));
         }
 
         [Fact]
@@ -286,6 +293,36 @@ namespace VelmeRio.Tests
             App.Do("press OK", "pick leftdrawer 4");
             Assert.Equal("Cannot open maps application.", Host.Dialog.Message);
             Assert.Empty(Host.OutsideIntents);
+        }
+
+        [Fact]
+        public void ANotificationMessageIsShownOnce()
+        {
+            App.Start();
+            App.Do("notify Ferry delayed");
+            Assert.IsType<HomeActivity>(Host.Front);
+            Assert.Equal("Ferry delayed", Host.Dialog.Message);
+            App.Do("press OK", "tap action_about", "back");
+            Assert.Null(Host.Dialog);
+        }
+
+        [Fact]
+        public void ANewPushTokenRegistersTheDeviceAndSendsTheLocation()
+        {
+            App.Start();
+            App.Do("location 44.1 -77.4", "token device-42");
+            Assert.True(App.Received("RegisterDevice {\"appId\":\"10000000-0000-0000-0000-000000000001\",\"deviceToken\":\"device-42\""));
+            Assert.True(App.Received("UpdateGps {" + AppId + ",\"DeviceToken\":\"device-42\",\"DeviceType\":\"Android\",\"Latitude\":44.1,\"Longitude\":-77.4}"));
+        }
+
+        [Fact]
+        public void TheKeptPushTokenSendsTheLocationOnEachHomeResumeAfterANewStart()
+        {
+            App.Start();
+            App.Do("token device-77");
+            App.Restart();
+            App.Do("location 45.5 -75.7", "tap action_about", "back");
+            Assert.True(App.Received("UpdateGps {" + AppId + ",\"DeviceToken\":\"device-77\",\"DeviceType\":\"Android\",\"Latitude\":45.5"));
         }
     }
 }

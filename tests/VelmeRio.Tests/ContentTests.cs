@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Threading.Tasks;
 using JalvaTra.Api;
-using JalvaTra.Api.Enums;
 using VelmeRio.Shared.FileSystem;
-using VelmeRio.Shared.Http;
 using VelmeRio.Shared.Model.Bookmarks;
 using VelmeRio.Shared.Model.Directories;
 using VelmeRio.Shared.Model.Map;
@@ -78,42 +75,14 @@ namespace VelmeRio.Tests
             AppStart.Do();
             var image = new Guid("30000000-0000-0000-0000-000000000001");
 
-            var data = await FileCache.DownloadAndGetFile(image);
-            Assert.Equal(data, File.ReadAllBytes(await FileCache.DownloadAndSaveFile(image)));
+            // The cached copy is what the next read gives: change it, and no second download comes.
+            File.WriteAllBytes(await FileCache.DownloadAndSaveFile(image), new byte[] { 1, 2, 3 });
+            Assert.Equal(new byte[] { 1, 2, 3 }, await FileCache.DownloadAndGetFile(image));
 
             var pdf = new Guid("40000000-0000-0000-0000-000000000009");
             Assert.False(File.Exists(await FileCache.DownloadAndSaveFileWithAuthHeader(pdf, "member_file/guide.pdf")));
             await SignInManager.SignIn("member@example.com", "secret");
             Assert.True(File.Exists(await FileCache.DownloadAndSaveFileWithAuthHeader(pdf, "member_file/guide.pdf")));
-        }
-
-        [Fact]
-        public void ClicksArePostedInTheBackground()
-        {
-            Platform.Install();
-            AppStart.Do();
-
-            Analytics.HomeButtonClick("Stay");
-            Analytics.ListingClick(LakeInn, ListingClickType.Map);
-
-            Assert.True(SpinWait.SpinUntil(() => ContentServerStub.ContentServerApp.Received.Count(r =>
-                r.Contains("\"Name\":\"Stay\"") || r.Contains(LakeInn.ToString())) == 2, 5000));
-        }
-
-        [Fact]
-        public async Task ContestEntriesGpsAndDeviceRegistrationReachTheServer()
-        {
-            Platform.Install();
-            AppStart.Do();
-
-            await ApiWrapper.EnterContest("Sam", "sam@example.com", "K0K 1A0");
-            await ApiWrapper.UpdateGps("token-1", ApiWrapper.Android, 44.1, -77.4);
-            await ApiWrapper.RegisterDevice("token-1", ApiWrapper.Android);
-
-            var received = ContentServerStub.ContentServerApp.Received;
-            Assert.Contains(received, r => r.StartsWith("EnterContest") && r.Contains("\"PostalCode\":\"K0K 1A0\""));
-            Assert.Contains(received, r => r.StartsWith("UpdateGps") && r.Contains("\"Latitude\":44.1"));
-            Assert.Contains("RegisterDevice {\"appId\":\"10000000-0000-0000-0000-000000000001\",\"deviceToken\":\"token-1\",\"deviceType\":\"Android\"}", received);
         }
     }
 }

@@ -29,6 +29,7 @@ namespace VelmeRio.Tests
             Settings.AppId = "10000000-0000-0000-0000-000000000001";
             Version = "1.1.0";
             Server.RedirectUrl = null;
+            ContentServerStub.ContentServerApp.Received.Clear();
             var platform = new Platform();
             // A fresh device each time: no cached package, files, bookmarks or built model.
             if (Directory.Exists(Root)) Directory.Delete(Root, true);

@@ -32,14 +32,10 @@ namespace VelmeRio.Tests
         }
 
         [Fact]
-        public async Task AWrongPasswordOrARejectedTokenLeavesTheMemberSignedOut()
+        public void ARejectedTokenLeavesTheMemberSignedOut()
         {
             Platform.Install();
             AppStart.Do();
-
-            await SignInManager.SignIn("member@example.com", "wrong");
-            Assert.False(SignInManager.SignedIn);
-            Assert.Equal("The user name or password is incorrect.", SignInManager.ErrorMessage);
 
             Resolver.TokenStorage.Save("expired");
             SignInManager.SignInWithStoredToken();

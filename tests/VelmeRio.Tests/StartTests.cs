@@ -30,20 +30,6 @@ namespace VelmeRio.Tests
             Assert.Equal("8.0.7", ApiModel.PackageVersion);
         }
 
-        [Theory]
-        [InlineData("0.9.0", ContentErrorType.ForceUpdate, true)]
-        [InlineData("1.0.5", ContentErrorType.RecommendUpdate, false)]
-        public void OldBuildsAreToldToUpdate(string build, ContentErrorType error, bool stops)
-        {
-            Platform.Install();
-            Platform.Version = build;
-
-            ContentServer.Download();
-
-            Assert.Equal(error, ContentServer.ErrorCode);
-            Assert.Equal(stops, ContentServer.HasError);
-        }
-
         [Fact]
         public void AnAppWithoutAPackageHasNoData()
         {
@@ -53,18 +39,6 @@ namespace VelmeRio.Tests
             ContentServer.Download();
 
             Assert.Equal(ContentErrorType.NoData, ContentServer.ErrorCode);
-        }
-
-        [Fact]
-        public void UnreachableServerStopsAtTheServerCheck()
-        {
-            Platform.Install();
-            Settings.InitialUrl = "http://127.0.0.1:9/";
-
-            ContentServer.Download();
-
-            Assert.Equal(ContentErrorType.ServerCheck, ContentServer.ErrorCode);
-            Assert.True(ContentServer.HasError);
         }
     }
 }
