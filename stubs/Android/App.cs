@@ -109,11 +109,8 @@ namespace Android.App
         /// <summary>The back key: closes a cancelable dialog (others stay open), else finishes the front activity.</summary>
         public static void Back()
         {
-            if (Dialog != null)
-            {
-                if (Dialog.Cancelable) Dialog.Dismiss();
-            }
-            else Front?.OnBackPressed();
+            if (Dialog == null) Front?.OnBackPressed();
+            else if (Dialog.Cancelable) Dialog.Dismiss();
             Pump();
         }
 

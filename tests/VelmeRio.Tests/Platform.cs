@@ -3,7 +3,6 @@ using System.Net.Http;
 using VelmeRio.Shared;
 using VelmeRio.Shared.Interfaces;
 using VelmeRio.Shared.Model;
-using VelmeRio.Shared.Start;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]

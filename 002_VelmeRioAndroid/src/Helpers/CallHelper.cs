@@ -48,12 +48,12 @@ namespace VelmeRio.Android.Helpers
                 StartCall(activity, number);
                 return;
             }
-            Outside.Start(activity, new Intent(Intent.ActionDial, global::Android.Net.Uri.Parse("tel:" + number)), MessageText.NoCallingError + number);
+            Outside.Open(activity, Intent.ActionDial, "tel:" + number, MessageText.NoCallingError + number);
         }
 
         private static void StartCall(Activity activity, string phoneNumber)
         {
-            Outside.Start(activity, new Intent(Intent.ActionCall, global::Android.Net.Uri.Parse("tel:" + phoneNumber)), MessageText.NoCallingError + phoneNumber);
+            Outside.Open(activity, Intent.ActionCall, "tel:" + phoneNumber, MessageText.NoCallingError + phoneNumber);
         }
     }
 }

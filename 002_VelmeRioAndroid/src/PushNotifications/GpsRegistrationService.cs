@@ -37,7 +37,8 @@ namespace VelmeRio.Android.PushNotifications
 
         public async void UpdateGps()
         {
-            if (DeviceToken == null)
+            var deviceToken = DeviceToken;
+            if (deviceToken == null)
             {
                 return;
             }
@@ -51,7 +52,7 @@ namespace VelmeRio.Android.PushNotifications
                 var location = await _locationClient.GetLastLocationAsync();
                 if (location != null)
                 {
-                    await ApiWrapper.UpdateGps(DeviceToken, DeviceType, location.Latitude, location.Longitude);
+                    await ApiWrapper.UpdateGps(deviceToken, DeviceType, location.Latitude, location.Longitude);
                 }
             }
             catch (Exception)

@@ -26,10 +26,11 @@ namespace VelmeRio.Android.PushNotifications
 
         public override async void OnReceive(Context context, Intent intent)
         {
-            GpsRegistrationService.DeviceToken = intent.GetStringExtra(TokenExtra);
+            var deviceToken = intent.GetStringExtra(TokenExtra);
+            GpsRegistrationService.DeviceToken = deviceToken;
             try
             {
-                await ApiWrapper.RegisterDevice(GpsRegistrationService.DeviceToken, GpsRegistrationService.DeviceType);
+                await ApiWrapper.RegisterDevice(deviceToken, GpsRegistrationService.DeviceType);
             }
             catch (Exception)
             {
