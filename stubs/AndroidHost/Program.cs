@@ -83,7 +83,7 @@ namespace AndroidHost
                     (Host.Dialog ?? throw new InvalidOperationException("no dialog is open")).Press(string.Join(" ", words.Skip(1)));
                     break;
                 case "marker":
-                    var map = ((Android.Gms.Maps.MapFragment)Host.Front.FragmentManager.FindFragmentByTag("map")).Map;
+                    var map = (Front.FragmentManager.FindFragmentByTag("map") as Android.Gms.Maps.MapFragment ?? throw new InvalidOperationException("no map on this screen")).Map;
                     map.ClickInfoWindow(map.Markers[int.Parse(words[1])]);
                     break;
                 case "location":
@@ -91,7 +91,7 @@ namespace AndroidHost
                     Host.LastLocation = new Android.Locations.Location("gps") { Latitude = double.Parse(words[1], CultureInfo.InvariantCulture), Longitude = double.Parse(words[2], CultureInfo.InvariantCulture) };
                     break;
                 case "token":
-                    Host.Front.SendBroadcast(new Intent(VelmeRio.Android.PushNotifications.TokenRefreshReceiver.TokenRefreshAction)
+                    Application.Context.SendBroadcast(new Intent(VelmeRio.Android.PushNotifications.TokenRefreshReceiver.TokenRefreshAction)
                         .PutExtra(VelmeRio.Android.PushNotifications.TokenRefreshReceiver.TokenExtra, words[1]));
                     break;
                 case "notify":
@@ -112,7 +112,7 @@ namespace AndroidHost
         private static void Tap(string name)
         {
             var id = Id(name);
-            var navigation = Screen.Views(Host.Front.ContentView).OfType<BottomNavigationView>().FirstOrDefault(n => n.Menu.FindItem(id) != null);
+            var navigation = Screen.Views(Front.ContentView).OfType<BottomNavigationView>().FirstOrDefault(n => n.Menu.FindItem(id) != null);
             if (navigation != null) navigation.Select(id);
             else
             {
@@ -124,7 +124,10 @@ namespace AndroidHost
 
         private static int Id(string name) => Application.Context.Resources.GetIdentifier(name, "id", null);
 
-        private static T Find<T>(string name) where T : View => Find<T>(Host.Front.ContentView, name);
+        private static T Find<T>(string name) where T : View => Find<T>(Front.ContentView, name);
+
+        /// <summary>The activity in front; once the last one has finished, only notify starts one again.</summary>
+        private static Activity Front => Host.Front ?? throw new InvalidOperationException("no activity is open: notify starts one, quit ends the host");
 
         private static T Find<T>(View root, string name) where T : View =>
             root.FindViewById<T>(Id(name)) is T view && Shown(view) ? view : throw new InvalidOperationException("no view " + name + " on this screen");
