@@ -197,11 +197,22 @@ namespace VelmeRio.Tests
             Assert.Equal("Saved", App.Text("listing_button_bookmark"));
             App.Do("tap listing_button_pdf1");
             Assert.Contains("viewer.html?file=", App.View<global::Android.Webkit.WebView>("webview_web_activity").Url);
+            Assert.False(App.View<global::Android.Webkit.WebView>("webview_web_activity").Settings.AllowUniversalAccessFromFileURLs);
 
             App.Restart();
             App.Do("tap action_bookmarks");
             Assert.Contains("searchResultName: \"Harbour Cafe\"", App.Screen());
             Assert.DoesNotContain("haven't saved any bookmarks", App.Screen());
+        }
+
+        [Fact]
+        public void AListingWhosePhotosCannotBeLoadedStillShowsItsSlider()
+        {
+            App.Start();
+            VelmeRio.Shared.Http.UrlHelper.StorageUrl = "http://127.0.0.1:9";
+            App.Do("tap home_button_1", "pick directoryListView 0", "pick directoryListView 0");
+            Assert.Equal(ViewStates.Gone, App.View<RelativeLayout>("listing_progress").Visibility);
+            Assert.Equal(ViewStates.Visible, App.View<FrameLayout>("listing_image_slider_frame").Visibility);
         }
 
         [Fact]

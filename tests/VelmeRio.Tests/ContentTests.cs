@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -7,6 +8,7 @@ using JalvaTra.Api;
 using VelmeRio.Shared.FileSystem;
 using VelmeRio.Shared.Model.Bookmarks;
 using VelmeRio.Shared.Model.Directories;
+using VelmeRio.Shared.Model.Extensions;
 using VelmeRio.Shared.Model.Map;
 using VelmeRio.Shared.Model.Search;
 using VelmeRio.Shared.SignIn;
@@ -57,6 +59,21 @@ namespace VelmeRio.Tests
             var groups = EverythingMap.MapMarkers;
 
             Assert.Equal(new[] { "#AA3300/3/3", "#0033AA/1/1" }, groups.Select(g => $"{g.Colour}/{g.Icon}/{g.MapMarkers.Count}"));
+        }
+
+        [Fact]
+        public void AMapAddressWritesItsCoordinatesWithDecimalPointsInEveryCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                Assert.Equal("44.1, -77.4", new AddressDto { Latitude = 44.1, Longitude = -77.4 }.GetMapAddress());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Threading.Tasks;
 using JalvaTra.Api.Rest;
+using VelmeRio.Shared;
 using VelmeRio.Shared.Interfaces;
 using VelmeRio.Shared.SignIn;
 using VelmeRio.Shared.Start;
@@ -29,6 +30,19 @@ namespace VelmeRio.Tests
             SignInManager.SignOut();
             Assert.False(SignInManager.SignedIn);
             Assert.Null(Resolver.TokenStorage.Load());
+        }
+
+        [Fact]
+        public async Task AnErrorWithoutAJsonBodyFromTheTokenEndpointIsASignInError()
+        {
+            Platform.Install();
+            AppStart.Do();
+            Server.RedirectUrl = Platform.ServerUrl + "/missing/";
+
+            await SignInManager.SignIn("member@example.com", "secret");
+
+            Assert.False(SignInManager.SignedIn);
+            Assert.Equal("An error occurred.", SignInManager.ErrorMessage);
         }
 
         [Fact]

@@ -22,14 +22,21 @@ namespace VelmeRio.Shared.SignIn
                 new KeyValuePair<string, string>("password", password)
             });
 
-            // A null result means the request failed; an empty AuthResponse has no token so
-            // HasError is true.
+            // A null result means the request failed; it, an empty body and one that is not JSON
+            // give an empty AuthResponse, which has no token so HasError is true.
             var result = await SignInHttpHelper.MakeContentRequest(url, content).ConfigureAwait(false);
             if (result == null)
                 return new AuthResponse();
 
-            var authResponse = JsonConvert.DeserializeObject<AuthResponse>(result);
-            return authResponse;
+            AuthResponse authResponse = null;
+            try
+            {
+                authResponse = JsonConvert.DeserializeObject<AuthResponse>(result);
+            }
+            catch (JsonException)
+            {
+            }
+            return authResponse ?? new AuthResponse();
 
         }
 

@@ -122,8 +122,8 @@ namespace VelmeRio.Android.Activities.Directory
 
             var imageView = view.FindViewById<ImageView>(Resource.Id.itemThumbnail);
             var placeholder = PlaceholderHelper.GetDrawable(_context);
-            // An empty id means no thumbnail; the placeholder is set directly so a recycled view
-            // does not keep an old image.
+            // An empty id means no thumbnail; a recycled view's pending load is cleared and the
+            // placeholder is set directly, so it does not keep an old image.
             if (thumbnailItem.ThumbnailId != Guid.Empty)
             {
                 var url = UrlHelper.GetStorageUrlFor(thumbnailItem.ThumbnailId);
@@ -132,6 +132,7 @@ namespace VelmeRio.Android.Activities.Directory
             }
             else
             {
+                Glide.With(_context).Clear(imageView);
                 imageView.SetImageDrawable(placeholder);
             }
 
@@ -151,11 +152,15 @@ namespace VelmeRio.Android.Activities.Directory
             imageView.LayoutParameters.Height = (int)height;
 
             var blobId = (Guid?)banner.BlobId;
-            // With no image id the view is returned without loading a new image.
+            // With no image id a recycled view's earlier image is cleared and none is loaded.
             if (blobId != null && blobId != Guid.Empty)
             {
                 var url = UrlHelper.GetStorageUrlFor(blobId.Value);
                 Glide.With(_context).Load(url).Into(imageView);
+            }
+            else
+            {
+                Glide.With(_context).Clear(imageView);
             }
 
             return view;

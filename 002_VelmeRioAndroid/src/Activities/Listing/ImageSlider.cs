@@ -101,7 +101,8 @@ namespace VelmeRio.Android.Activities.Listing
                 return heights;
             }).ContinueWith(t =>
             {
-                var heights = t.Result;
+                // A failed download gives the fixed height of a video-only listing.
+                var heights = t.IsFaulted ? new float[] { _activity.DpToPx(200) } : t.Result;
                 // The tallest photo sets the height, so no page is cropped.
                 float maxHeight = heights.Max();
 

@@ -52,7 +52,7 @@ namespace VelmeRio.Android.Activities.MembersArea
       title.Text = listing.Name;
       var icon = convertView.FindViewById<ImageView>(Resource.Id.memberProfileDetailImage);
 
-      // An empty ImageId loads nothing, so a recycled row can keep the previous row's image.
+      // An empty ImageId loads nothing; a recycled row's earlier load and image are cleared.
       if (listing.ImageId != System.Guid.Empty)
       {
         // The image is fetched from the API with the current bearer token, so it fails once the
@@ -72,6 +72,11 @@ namespace VelmeRio.Android.Activities.MembersArea
         progress.Start();
 
         Glide.With(_context).Load(glideUrl).Placeholder(progress).Listener(new PlaceholderListener(progress)).Into(icon);
+      }
+      else
+      {
+        Glide.With(_context).Clear(icon);
+        icon.SetImageDrawable(null);
       }
 
       return convertView;

@@ -119,7 +119,8 @@ namespace VelmeRio.Android.Activities.SignIn
         var inputManager = (InputMethodManager)v.Context.GetSystemService(Context.InputMethodService);
         // The keyboard is hidden before the click so any result or error text is not covered.
         inputManager.HideSoftInputFromWindow(v.WindowToken, 0);
-        _button.PerformClick();
+        // PerformClick would click a disabled button too, so a running request is not sent again.
+        if (_button.Enabled) _button.PerformClick();
         // Returning true consumes the action, so the text view applies no default handling.
         return true;
       }

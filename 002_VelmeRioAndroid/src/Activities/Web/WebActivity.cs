@@ -38,9 +38,9 @@ namespace VelmeRio.Android.Activities.Web
             if(isPdf)
             {
                 // File access is enabled only for PDFs, so the bundled pdf.js viewer can read the
-                // downloaded file.
+                // downloaded file; its scripts get no access to other origins.
                 localWebView.Settings.AllowFileAccessFromFileURLs = true;
-                localWebView.Settings.AllowUniversalAccessFromFileURLs = true;
+                localWebView.Settings.AllowUniversalAccessFromFileURLs = false;
                 localWebView.Settings.AllowFileAccess = true;
 
                 // Guid.Parse throws if the PDF id extra is missing or malformed.

@@ -1,19 +1,20 @@
 using JalvaTra.Api;
 using System;
+using System.Globalization;
 
 namespace VelmeRio.Shared.Model.Extensions
 {
     public static class AddressExtension
     {
         /// <summary>
-        /// Text used to look up the address on a map: coordinates when both are set, otherwise the
-        /// street parts.
+        /// Text used to look up the address on a map: coordinates when both are set, written with
+        /// decimal points whatever the culture, otherwise the street parts.
         /// </summary>
         public static string GetMapAddress(this AddressDto addressDto)
         {
             if (addressDto.IsGps())
             {
-                return addressDto.Latitude.ToString() + ", " + addressDto.Longitude.ToString();
+                return addressDto.Latitude.Value.ToString(CultureInfo.InvariantCulture) + ", " + addressDto.Longitude.Value.ToString(CultureInfo.InvariantCulture);
             }
             else
             {
