@@ -81,9 +81,10 @@ namespace Android.Views
 
         public event EventHandler Click;
 
+        /// <summary>Like a device, calls the click handler even on a disabled view; a user's tap does not.</summary>
         public virtual bool PerformClick()
         {
-            if (!Enabled || Click == null) return false;
+            if (Click == null) return false;
             Click(this, EventArgs.Empty);
             return true;
         }

@@ -77,7 +77,7 @@ namespace AndroidHost
                     break;
                 case "row":
                     var row = Find<ListView>(words[1]).Rows()[int.Parse(words[2])];
-                    Find<View>(row, words[3]).PerformClick();
+                    Touch(Find<View>(row, words[3]));
                     break;
                 case "press":
                     (Host.Dialog ?? throw new InvalidOperationException("no dialog is open")).Press(string.Join(" ", words.Skip(1)));
@@ -117,10 +117,13 @@ namespace AndroidHost
             else
             {
                 var view = Find<View>(name);
-                if (!view.PerformClick() && view is ViewGroup group)
-                    group.Children.OfType<Button>().First().PerformClick();
+                if (!Touch(view) && view is ViewGroup group)
+                    Touch(group.Children.OfType<Button>().First());
             }
         }
+
+        /// <summary>A user's tap clicks an enabled view alone.</summary>
+        private static bool Touch(View view) => view.Enabled && view.PerformClick();
 
         private static int Id(string name) => Application.Context.Resources.GetIdentifier(name, "id", null);
 

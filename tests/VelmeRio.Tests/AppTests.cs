@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using Android.App;
 using Android.Views;
+using Android.Views.InputMethods;
 using Android.Widget;
 using VelmeRio.Android.Activities;
 using VelmeRio.Android.Activities.Home;
@@ -233,7 +234,12 @@ namespace VelmeRio.Tests
             App.Do("tap action_more", "pick leftdrawer 0", "type emailTextbox member@example.com", "type passwordTextbox wrong", "tap signInButton");
             Assert.Equal("The user name or password is incorrect.", App.Text("errorMessage"));
 
-            App.Do("type passwordTextbox secret", "submit passwordTextbox");
+            // Done twice before the request ends signs in once.
+            App.Do("type passwordTextbox secret");
+            var password = App.View<TextView>("passwordTextbox");
+            Host.Post(() => { password.OnEditorAction(ImeAction.Done); password.OnEditorAction(ImeAction.Done); });
+            Host.Pump();
+            Assert.Single(Host.Activities, a => a is VelmeRio.Android.Activities.MembersArea.MembersAreaActivity);
             Assert.Contains("memberContentTitle: \"Members' news\"", App.Screen());
             App.Do("pick ListView 1");
             Assert.Equal("Sam Rivers", App.Text("profileName"));
