@@ -9,6 +9,7 @@ using Android.Widget;
 using VelmeRio.Android.Activities.Toolbar;
 using VelmeRio.Android.Actions;
 using VelmeRio.Android.Helpers;
+using VelmeRio.Shared.Constants;
 using VelmeRio.Shared.Model;
 using JalvaTra.Api;
 
@@ -54,7 +55,7 @@ namespace VelmeRio.Android.Activities
                 // The button is revealed only after the image load finishes, even if that load
                 // faulted.
                 button.Visibility = global::Android.Views.ViewStates.Visible;
-                button.Text = "Contact Our Team";
+                button.Text = SharedConstants.FeedbackButtonText;
                 button.SetButtonOnClick(link_Click);
 
             }, TaskScheduler.FromCurrentSynchronizationContext());
@@ -66,8 +67,8 @@ namespace VelmeRio.Android.Activities
             // Adds the app version to the mail body so the team can tell which build sent the
             // feedback.
             var versionNumber = "v" + PackageManager.GetPackageInfo(PackageName, 0).VersionName;
-            var subject = $"{ApiModel.App.Name} Feedback";
-            var body = $"Feedback:\n\n\n {ApiModel.App.Name} \n{versionNumber}";
+            var subject = string.Format(SharedConstants.FeedbackSubject, ApiModel.App.Name);
+            var body = string.Format(SharedConstants.FeedbackBody, ApiModel.App.Name, versionNumber);
             Email.SendEmail(this, email, subject, body);
         }
     }

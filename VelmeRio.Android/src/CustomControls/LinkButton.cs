@@ -35,7 +35,7 @@ namespace CustomControls
             CreateLayout();
         }
 
-        public LinkButton(Context context, String text = "", int iconResId = 2131165303) : base(context)
+        public LinkButton(Context context, String text = "", int iconResId = Resource.Drawable.link_button_icon) : base(context)
         {
             _text = text;
             _iconResId = iconResId;
@@ -64,7 +64,7 @@ namespace CustomControls
         {
             // Indices 0 and 1 follow the attribute order of the LinkButton styleable. A missing
             // icon falls back to the same default as the code constructor.
-            _iconResId = attrs.GetResourceId(0, 2131165303);
+            _iconResId = attrs.GetResourceId(0, Resource.Drawable.link_button_icon);
             _text = attrs.GetString(1);
         }
 
@@ -77,7 +77,7 @@ namespace CustomControls
                 Text = _text,
                 TextSize = (15),
                 Ellipsize = TextUtils.TruncateAt.End,
-                Background = this.Resources.GetDrawable(2131165435)
+                Background = this.Resources.GetDrawable(Resource.Drawable.link_button_background)
             };
 
             _button.SetSingleLine(true);

@@ -14,7 +14,7 @@ namespace VelmeRio.Shared.Constants
 
 		public static string Build => BuildLabel + AppVersion.BuildVersion;
 
-		public static string Api => "Api Version: 8.0";
+		public static string Api => ApiLabel + Settings.ApiVersion;
 
 		public static string Data => DataLabel + Model.ApiModel.PackageVersion;
 

@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using VelmeRio.Shared.Constants;
 using VelmeRio.Shared.Interfaces;
 
 namespace VelmeRio.Shared.SignIn
@@ -53,7 +54,7 @@ namespace VelmeRio.Shared.SignIn
             else
             {
                 Token = null;
-                ErrorMessage = "An error occurred.";
+                ErrorMessage = MessageText.UnknownAuthError;
                 TokenStorage.Delete();
             }
         }

@@ -1,4 +1,5 @@
 using Android.App;
+using VelmeRio.Shared.Constants;
 using VelmeRio.Shared.Start;
 
 namespace VelmeRio.Android.Actions.Selectors
@@ -20,19 +21,19 @@ namespace VelmeRio.Android.Actions.Selectors
                     break;
 
                 case ContentErrorType.ServerCheck:
-                    StartError.ShowError(activity, "Error", "Could not connect to the server. Please check your internet connection.");
+                    StartError.ShowError(activity, MessageText.Error, MessageText.ServerCheckError);
                     break;
 
                 case ContentErrorType.AppStart:
-                    StartError.ShowError(activity, "Error", "Could not connect to the content server. Please check your internet connection.");
+                    StartError.ShowError(activity, MessageText.Error, MessageText.AppStartError);
                     break;
 
                 case ContentErrorType.StorageConnection:
-                    StartError.ShowError(activity, "Error", "Could not connect to the image server. Please check your internet connection.");
+                    StartError.ShowError(activity, MessageText.Error, MessageText.StorageConnectionError);
                     break;
 
                 case ContentErrorType.NoData:
-                    StartError.ShowError(activity, "Error", "An error has occurred while retrieving data from the server. To resolve this issue please close the app and try again in a few hours.");
+                    StartError.ShowError(activity, MessageText.Error, MessageText.NoDataError);
                     break;
 
                 // A mandatory update goes to ForceUpdate and a recommended one to RecommendUpdate;

@@ -5,6 +5,7 @@ using Android.Views;
 using Android.Widget;
 using VelmeRio.Android.Constants;
 using VelmeRio.Android.Helpers;
+using VelmeRio.Shared.Constants;
 using VelmeRio.Shared.Model.Directories.Interfaces;
 using Breadcrumbs = VelmeRio.Shared.Model.Extensions.Breadcrumbs;
 
@@ -26,19 +27,19 @@ namespace VelmeRio.Android.Activities.Directory
             creator.ConfigureScrollBar();
         }
 
-        private int Height => _activity.DpToPx(30);
-        private int TopPadding => _activity.DpToPx(0);
-        private int SidePadding => _activity.DpToPx(10);
-        private int Stroke => _activity.DpToPx(2);
+        private int Height => _activity.DpToPx(DeviceConstants.BreadCrumbHeight);
+        private int TopPadding => _activity.DpToPx(DeviceConstants.BreadCrumbTopPadding);
+        private int SidePadding => _activity.DpToPx(DeviceConstants.BreadCrumbSidePadding);
+        private int Stroke => _activity.DpToPx(DeviceConstants.BreadCrumbBorderThickness);
         /// <summary>
         /// A radius far larger than the height makes the ends fully rounded.
         /// </summary>
-        private int Radius => _activity.DpToPx(1000);
-        private int BreadCrumbSideMargin => _activity.DpToPx(5);
-        private int BreadCrumbArrowSize => _activity.DpToPx(15);
+        private int Radius => _activity.DpToPx(DeviceConstants.BreadCrumbRadius);
+        private int BreadCrumbSideMargin => _activity.DpToPx(DeviceConstants.BreadcrumbSideMargin);
+        private int BreadCrumbArrowSize => _activity.DpToPx(DeviceConstants.BreadArrowSize);
 
-        private readonly Color _breadcrumbBackground = ColorHelper.GetColorFromHex("#EEEEEE");
-        private readonly Color _breadcrumbText = ColorHelper.GetColorFromHex("#999999");
+        private readonly Color _breadcrumbBackground = ColorHelper.GetColorFromHex(ColourConstants.BreadcrumbBackground);
+        private readonly Color _breadcrumbText = ColorHelper.GetColorFromHex(ColourConstants.BreadcrumbText);
 
         public BreadcrumbTrailCreator(Activity activity, IDirectoryItem page)
         {

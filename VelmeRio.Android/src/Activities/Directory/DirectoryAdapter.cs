@@ -147,8 +147,7 @@ namespace VelmeRio.Android.Activities.Directory
             var displayMetrics = _context.Resources.DisplayMetrics;
             var width = displayMetrics.WidthPixels;
             // A 1080 px wide screen gives a banner about 285 px high.
-            var ratio = 3.78f;
-            var height = width * (1 / ratio);
+            var height = width * DeviceConstants.BannerRatio;
             imageView.LayoutParameters.Height = (int)height;
 
             var blobId = (Guid?)banner.BlobId;

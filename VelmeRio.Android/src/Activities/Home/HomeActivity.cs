@@ -95,13 +95,13 @@ namespace VelmeRio.Android.Activities.Home
         private void SidebarBasicLayout()
         {
             // The layout always has six buttons and five spaces. Slots beyond the configured
-            // button count are hidden. For example, with 4 buttons, buttons 5 and 6 and spaces 5
-            // and 6... only up to space 5 exist, so spaces 5 alone plus button gaps collapse.
-            for (int i = 0; i < 6; ++i)
+            // button count are hidden. For example, with 4 buttons, buttons 5 and 6 and space 5
+            // are hidden.
+            for (int i = 0; i < DeviceConstants.MaxButtons; ++i)
             {
                 // IDs are looked up by name, so the layout must define home_button_1 to
                 // home_button_6.
-                int resourceId = Resources.GetIdentifier($"home_button_{i + 1}", "id", PackageName);
+                int resourceId = Resources.GetIdentifier(string.Format(DeviceConstants.HomeButtonId, i + 1), "id", PackageName);
                 var homeButton = FindViewById<Button>(resourceId);
 
                 if (i < ApiModel.HomeScreenButtons.Count)
@@ -117,7 +117,7 @@ namespace VelmeRio.Android.Activities.Home
                     if (i < 5)
                     {
                         // there are five spaces between 6 buttons
-                        int spaceResourceId = Resources.GetIdentifier($"home_button_space_{i + 1}",
+                        int spaceResourceId = Resources.GetIdentifier(string.Format(DeviceConstants.HomeSpacerId, i + 1),
                             "id", PackageName);
                         var spaceButton = FindViewById<Space>(spaceResourceId);
                         spaceButton.Visibility = ViewStates.Gone;
@@ -158,16 +158,13 @@ namespace VelmeRio.Android.Activities.Home
         
         public override void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)
         {
-            const int CALL = 1;
-            const int GPS = 3;
-
-            if (requestCode == CALL)
+            if (requestCode == (int)PermissionRequestCode.CallPermission)
             {
                 CallHelper.OnRequestPermissionsResult(this, permissions, grantResults);
             }
             // The GPS update is retried only when the first result is granted. An empty result (a
             // cancelled request) is ignored.
-            if (requestCode == GPS)
+            if (requestCode == (int)PermissionRequestCode.LocationNotifyPermission)
             {
                 if (grantResults.Length > 0 && grantResults[0] == Permission.Granted)
                 {

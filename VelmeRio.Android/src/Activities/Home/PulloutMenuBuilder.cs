@@ -4,6 +4,7 @@ using Android.Widget;
 using JalvaTra.Api;
 using JalvaTra.Api.Enums;
 using VelmeRio.Android.Actions.Selectors;
+using VelmeRio.Shared.Constants;
 using VelmeRio.Shared.Model;
 using VelmeRio.Shared.SignIn;
 using System.Linq;
@@ -79,7 +80,7 @@ namespace VelmeRio.Android.Activities.Home
             {
                 if (PulloutMenuItemDto.Type == PulloutMenuItemType.MemberArea)
                 {
-                    return SignInManager.SignedIn ? "Member's Area" : "Member's Sign In";
+                    return SignInManager.SignedIn ? SharedConstants.PulloutMembers : SharedConstants.PulltoutSignIn;
                 }
 
                 return PulloutMenuItemDto.Label;

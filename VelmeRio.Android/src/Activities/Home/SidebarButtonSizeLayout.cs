@@ -2,7 +2,9 @@ using Android.App;
 using Android.Graphics.Drawables;
 using Android.Views;
 using Android.Widget;
+using VelmeRio.Android.Constants;
 using VelmeRio.Android.Helpers;
+using VelmeRio.Shared.Constants;
 using VelmeRio.Shared.Model;
 using Java.Lang;
 
@@ -35,23 +37,23 @@ namespace VelmeRio.Android.Activities.Home
             var buttonHeight = targetButton.Height;
 
             // With a 100 px button the icon is 60 px and the gap and left padding are 20 px each.
-            var iconSize = (int)(buttonHeight * 0.6f);
-            var iconPadding = (int)(buttonHeight * 0.2f);
-            var sidePadding = _activity.DpToPx(8);
+            var iconSize = (int)(buttonHeight * DeviceConstants.HomeButtonImageSize);
+            var iconPadding = (int)(buttonHeight * DeviceConstants.HomeButtonImagePadding);
+            var sidePadding = _activity.DpToPx(DeviceConstants.HomeButtonRightPaddingDp);
 
             // At most six buttons exist in the layout, so further model entries are ignored.
-            for (var b = 0; b < ApiModel.HomeScreenButtons.Count && b < 6; b++)
+            for (var b = 0; b < ApiModel.HomeScreenButtons.Count && b < DeviceConstants.MaxButtons; b++)
             {
-                var resourceIdString = $"home_button_{b + 1}";
+                var resourceIdString = string.Format(DeviceConstants.HomeButtonId, b + 1);
                 var resourceId = _activity.Resources.GetIdentifier(resourceIdString, "id", _activity.PackageName);
 
                 var button = _activity.FindViewById<Button>(resourceId);
                 var model = ApiModel.HomeScreenButtons[b];
                 // A missing or zero icon id falls back to icon 1.
-                var iconId = model.Icon ?? 1;
+                var iconId = model.Icon ?? IconConstants.HomeScreeDefaultIcon;
                 if (iconId == 0)
                 {
-                    iconId = 1;
+                    iconId = IconConstants.HomeScreeDefaultIcon;
                 }
 
                 var drawable = IconHelper.GetIconDrawable(_activity, iconId);

@@ -5,6 +5,7 @@ using Android.Support.V4.View;
 using Android.Views;
 using Android.Widget;
 using JalvaTra.Api;
+using VelmeRio.Android.Constants;
 using VelmeRio.Android.Helpers;
 using VelmeRio.Shared.Http;
 using VelmeRio.Shared.Model.Extensions;
@@ -43,7 +44,7 @@ namespace VelmeRio.Android.Activities.Listing
             // used instead.
             if (_listingDto.OnlyHasVideo())
             {
-                int height = _activity.DpToPx(200);
+                int height = _activity.DpToPx(DeviceConstants.DefaultVideoHeight);
                 SetupSlider(height);
             }
             else
@@ -102,7 +103,7 @@ namespace VelmeRio.Android.Activities.Listing
             }).ContinueWith(t =>
             {
                 // A failed download gives the fixed height of a video-only listing.
-                var heights = t.IsFaulted ? new float[] { _activity.DpToPx(200) } : t.Result;
+                var heights = t.IsFaulted ? new float[] { _activity.DpToPx(DeviceConstants.DefaultVideoHeight) } : t.Result;
                 // The tallest photo sets the height, so no page is cropped.
                 float maxHeight = heights.Max();
 

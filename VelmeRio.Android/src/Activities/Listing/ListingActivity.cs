@@ -54,10 +54,8 @@ namespace VelmeRio.Android.Activities.Listing
 
         public override void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)
         {
-            // Only request code 1 (call) is handled here. All codes still reach the base class.
-            const int CALL = 1;
-
-            if (requestCode == CALL)
+            // Only the call request code is handled here. All codes still reach the base class.
+            if (requestCode == (int)PermissionRequestCode.CallPermission)
             {
                 CallHelper.OnRequestPermissionsResult(this, permissions, grantResults);
             }

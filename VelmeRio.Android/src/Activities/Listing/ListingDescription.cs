@@ -5,6 +5,7 @@ using Android.Views;
 using Android.Webkit;
 using Android.Widget;
 using JalvaTra.Api;
+using VelmeRio.Android.Constants;
 using VelmeRio.Shared.Model.Extensions;
 
 namespace VelmeRio.Android.Activities.Listing
@@ -30,8 +31,7 @@ namespace VelmeRio.Android.Activities.Listing
             webView.SetBackgroundColor(Color.Transparent);
 
             const string template = "<span style=\"font-size:{1}px;\">{0}<span>";
-            const float fontSize = 15;
-            var html = string.Format(template, _listingDto.Description, fontSize);
+            var html = string.Format(template, _listingDto.Description, DeviceConstants.ListingDescriptionTextSize);
             webView.LoadDataWithBaseURL(null, html, "text/html", "utf-8", null);
         }
     }

@@ -30,7 +30,7 @@ namespace VelmeRio.Android.Activities.Map
     {
         public const string MarkerGroupTag = "MarkerGroupTag";
 
-        private const int LocationPermissionRequestCode = 2;
+        private const int LocationPermissionRequestCode = (int)PermissionRequestCode.MapPermission;
 
         private FusedLocationProviderClient _fusedLocationProviderClient;
         private GoogleMap _map;

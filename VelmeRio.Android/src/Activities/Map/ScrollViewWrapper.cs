@@ -7,6 +7,7 @@ using Android.Views;
 using Android.Widget;
 using VelmeRio.Android.Constants;
 using VelmeRio.Android.Helpers;
+using VelmeRio.Shared.Constants;
 
 namespace VelmeRio.Android.Activities.Map
 {
@@ -42,7 +43,7 @@ namespace VelmeRio.Android.Activities.Map
             carouselLayout.SetBackgroundColor(HomeColours.MapBottomBarBackground);
             // This is set only when the bar is visible. AddButtons returns early otherwise, so it
             // is never read while unset.
-            _untoggledColor = ColorHelper.GetColorFromHex("#909090");
+            _untoggledColor = ColorHelper.GetColorFromHex(ColourConstants.UntoggledColor);
         }
 
         public void AddButtons(Action refreshAction)

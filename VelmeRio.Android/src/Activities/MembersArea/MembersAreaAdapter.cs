@@ -6,6 +6,7 @@ using Android.Widget;
 using JalvaTra.Api.Rest;
 using VelmeRio.Android.Constants;
 using VelmeRio.Android.Helpers;
+using VelmeRio.Shared.Constants;
 using VelmeRio.Shared.SignIn;
 
 namespace VelmeRio.Android.Activities.MembersArea
@@ -15,7 +16,7 @@ namespace VelmeRio.Android.Activities.MembersArea
   /// </summary>
   public class MembersAreaAdapter : BaseAdapter<MemberContentDto>
   {
-    private const int DefaultIconId = 64;
+    private const int DefaultIconId = IconConstants.MembersDefaultIcon;
 
     readonly Context _context;
     readonly List<MemberContentDto> _memberContent;

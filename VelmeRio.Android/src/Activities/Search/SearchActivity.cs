@@ -7,6 +7,7 @@ using Android.Views;
 using Android.Widget;
 using VelmeRio.Android.Actions;
 using VelmeRio.Android.Activities.Toolbar;
+using VelmeRio.Shared.Constants;
 using VelmeRio.Shared.Model.Directories;
 using VelmeRio.Shared.Model.Search;
 
@@ -92,7 +93,7 @@ namespace VelmeRio.Android.Activities.Search
     private void SetEmptyViewMessage()
     {
       var emptyMessage = FindViewById<TextView>(Resource.Id.searchEmptyMessage);
-      emptyMessage.Text = "We couldn't find any results that match your search";
+      emptyMessage.Text = MessageText.NoSearchResultsMessage;
     }
   }
 }

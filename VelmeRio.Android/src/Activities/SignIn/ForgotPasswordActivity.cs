@@ -8,6 +8,7 @@ using Android.Widget;
 using JalvaTra.Api;
 using VelmeRio.Android.Actions.SignIn;
 using VelmeRio.Android.Activities.Toolbar;
+using VelmeRio.Shared.Constants;
 using VelmeRio.Shared.Http;
 using VelmeRio.Shared.Model;
 using VelmeRio.Shared.SignIn;
@@ -67,7 +68,7 @@ namespace VelmeRio.Android.Activities.SignIn
 
       if (!validEmail)
       {
-        message.Text = "Email not valid.";
+        message.Text = MessageText.EmailNotValid;
         return;
       }
 

@@ -49,9 +49,9 @@ namespace VelmeRio.Android.Activities.Transport
 
         public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
         {
-            // Request code 1 comes from call permission requests; any other code goes only to the
+            // The call permission request code is handled here; any other code goes only to the
             // base class.
-            if(requestCode == 1)
+            if(requestCode == (int)PermissionRequestCode.CallPermission)
             {
                 CallHelper.OnRequestPermissionsResult(this, permissions, grantResults);
             }

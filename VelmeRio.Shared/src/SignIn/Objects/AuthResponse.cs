@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using VelmeRio.Shared.Constants;
 
 namespace VelmeRio.Shared.SignIn.Objects
 {
@@ -15,7 +16,7 @@ namespace VelmeRio.Shared.SignIn.Objects
             get
             {
                 if (!string.IsNullOrWhiteSpace(error_description)) return error_description;
-                return "An error occurred.";
+                return MessageText.UnknownAuthError;
             }
         }
 

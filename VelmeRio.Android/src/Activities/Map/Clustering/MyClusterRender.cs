@@ -3,6 +3,7 @@ using Android.Content;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
 using VelmeRio.Android.Helpers;
+using VelmeRio.Shared.Constants;
 using Com.Google.Maps.Android.Clustering;
 using Com.Google.Maps.Android.Clustering.View;
 
@@ -26,7 +27,7 @@ namespace VelmeRio.Android.Activities.Map.Clustering
 
         protected override int GetColor(int p0)
         {
-            return ColorHelper.GetColorFromHex("#707070").ToArgb();
+            return ColorHelper.GetColorFromHex(ColourConstants.ClusterColor).ToArgb();
         }
 
         protected override void OnBeforeClusterItemRendered(Java.Lang.Object p0, MarkerOptions p1)
