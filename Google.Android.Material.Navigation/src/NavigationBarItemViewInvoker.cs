@@ -8,7 +8,7 @@ namespace Google.Android.Material.Navigation
         /// Java type rather than this managed subclass.
         /// </summary>
         private static readonly Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/google/android/material/navigation/NavigationBarItemView", typeof(NavigationBarItemViewInvoker));
-        public NavigationBarItemViewInvoker(nint x, global::Android.Runtime.JniHandleOwnership y) : base(x, y)
+        public NavigationBarItemViewInvoker(nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 

@@ -15,10 +15,10 @@ namespace VelmeRio.Shared.SignIn
         public static async Task<bool> LoadData()
         {
             // Both requests are started before either is awaited, so they run concurrently.
-            var t = SignInApi.GetMemberPage();
-            var t2 = SignInApi.GetMemberProfile();
-            MemberPageDto = await t;
-            MemberProfileDto = await t2;
+            var memberPageTask = SignInApi.GetMemberPage();
+            var memberProfileTask = SignInApi.GetMemberProfile();
+            MemberPageDto = await memberPageTask;
+            MemberProfileDto = await memberProfileTask;
             // Sign-in succeeds only when both page and profile load; either null means the token
             // is rejected.
             if (MemberPageDto != null && MemberProfileDto != null)
@@ -35,20 +35,20 @@ namespace VelmeRio.Shared.SignIn
         private static void AddProfileAndSignoutLinks()
         {
             var list = MemberPageDto.MemberContents.Where(m => m.Type != MemberContentType.HtmlCode).ToList();
-            var item = new MemberContentDto
+            var profileItem = new MemberContentDto
             {
                 Title = "Profile",
                 Description = "View your Member Profile",
                 Type = MemberContentType.Profile
             };
-            var item2 = new MemberContentDto
+            var signOutItem = new MemberContentDto
             {
                 Title = "Sign Out",
                 Description = "Sign out of the Member's Area",
                 Type = MemberContentType.SignOut
             };
-            list.Insert(0, item);
-            list.Add(item2);
+            list.Insert(0, profileItem);
+            list.Add(signOutItem);
             MemberContent = list;
         }
         public static void Reset()

@@ -64,8 +64,8 @@ namespace VelmeRio.Shared.SignIn
             if (result == null)
                 return null;
 
-            var memberPage = JsonConvert.DeserializeObject<MemberProfileDto>(result);
-            return memberPage;
+            var memberProfile = JsonConvert.DeserializeObject<MemberProfileDto>(result);
+            return memberProfile;
         }
 
         /// <summary>

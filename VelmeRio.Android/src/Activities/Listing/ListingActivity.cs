@@ -35,8 +35,8 @@ namespace VelmeRio.Android.Activities.Listing
             // The caller must put the listing Guid as a string under ListingIdTag. Guid.Parse
             // throws on a null or malformed value, and the dictionary lookup throws if the listing
             // is not loaded.
-            string s = Intent.GetStringExtra(ListingIdTag);
-            _listingId = Guid.Parse(s);
+            string listingIdText = Intent.GetStringExtra(ListingIdTag);
+            _listingId = Guid.Parse(listingIdText);
             _listing = ItemLookup.Listings[_listingId];
             _listingDto = _listing.ListingDto;
 

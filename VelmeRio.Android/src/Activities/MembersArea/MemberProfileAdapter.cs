@@ -47,17 +47,17 @@ namespace VelmeRio.Android.Activities.MembersArea
         convertView = LayoutInflater.From(_context).Inflate(Resource.Layout.MemberProfileDetail, parent, false);
       }
 
-      var listing = this[position];
+      var profileImage = this[position];
       var title = convertView.FindViewById<TextView>(Resource.Id.memberProfileDetailTitle);
-      title.Text = listing.Name;
+      title.Text = profileImage.Name;
       var icon = convertView.FindViewById<ImageView>(Resource.Id.memberProfileDetailImage);
 
       // An empty ImageId loads nothing; a recycled row's earlier load and image are cleared.
-      if (listing.ImageId != System.Guid.Empty)
+      if (profileImage.ImageId != System.Guid.Empty)
       {
         // The image is fetched from the API with the current bearer token, so it fails once the
         // token has expired.
-        var url = SignInUrls.ApiUrl + listing.ImageHref;
+        var url = SignInUrls.ApiUrl + profileImage.ImageHref;
 
         var header = new LazyHeaders.Builder()
           .AddHeader("Authorization", "Bearer " + SignInManager.Token)
@@ -97,13 +97,13 @@ namespace VelmeRio.Android.Activities.MembersArea
         _progress = progress;
       }
 
-      public bool OnLoadFailed(GlideException p0, Object p1, ITarget p2, bool p3)
+      public bool OnLoadFailed(GlideException exception, Object model, ITarget target, bool isFirstResource)
       {
         _progress.Stop();
         return false;
       }
 
-      public bool OnResourceReady(Object p0, Object p1, ITarget p2, Bumptech.Glide.Load.DataSource p3, bool p4)
+      public bool OnResourceReady(Object resource, Object model, ITarget target, Bumptech.Glide.Load.DataSource dataSource, bool isFirstResource)
       {
         _progress.Stop();
         return false;

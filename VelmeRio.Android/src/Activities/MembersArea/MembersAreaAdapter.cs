@@ -39,17 +39,17 @@ namespace VelmeRio.Android.Activities.MembersArea
         convertView = LayoutInflater.From(_context).Inflate(Resource.Layout.member_content, parent, false);
       }
 
-      var listing = this[position];
+      var memberContent = this[position];
 
       var title = convertView.FindViewById<TextView>(Resource.Id.memberContentTitle);
       var description = convertView.FindViewById<TextView>(Resource.Id.memberContentDescription);
       var icon = convertView.FindViewById<ImageView>(Resource.Id.memberMenuIcon);
 
-      title.Text = listing.Title;
-      description.Text = listing.Description;
+      title.Text = memberContent.Title;
+      description.Text = memberContent.Description;
 
       // A null or zero icon falls back to DefaultIconId.
-      var iconId = listing.Icon ?? DefaultIconId;
+      var iconId = memberContent.Icon ?? DefaultIconId;
       if (iconId == 0)
       {
         iconId = DefaultIconId;
@@ -58,8 +58,8 @@ namespace VelmeRio.Android.Activities.MembersArea
 
       icon.SetImageDrawable(iconDrawable);
 
-      var contactCircle = convertView.FindViewById<CardView>(Resource.Id.memberContentCardView);
-      contactCircle.SetCardBackgroundColor((int) HomeColours.ContactsIconColor);
+      var iconCircle = convertView.FindViewById<CardView>(Resource.Id.memberContentCardView);
+      iconCircle.SetCardBackgroundColor((int) HomeColours.ContactsIconColor);
 
       return convertView;
     }

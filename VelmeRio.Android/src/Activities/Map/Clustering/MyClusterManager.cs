@@ -67,10 +67,10 @@ namespace VelmeRio.Android.Activities.Map.Clustering
             _clusterManager.Cluster();
         }
 
-        public void OnClusterItemInfoWindowClick(Java.Lang.Object p0)
+        public void OnClusterItemInfoWindowClick(Java.Lang.Object clusterItem)
         {
             // Only cluster items carry a listing id, and any other object is ignored.
-            if (p0 is MyClusterItem item)
+            if (clusterItem is MyClusterItem item)
             {
                 var listingId = item.ListingId;
                 _viewListing(listingId);

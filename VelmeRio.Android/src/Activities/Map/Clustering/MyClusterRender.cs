@@ -20,40 +20,40 @@ namespace VelmeRio.Android.Activities.Map.Clustering
         private readonly GoogleMap _map;
         private float _lastZoom;
 
-        public MyClusterRender(Context p0, GoogleMap p1, ClusterManager p2) : base(p0, p1, p2)
+        public MyClusterRender(Context context, GoogleMap map, ClusterManager clusterManager) : base(context, map, clusterManager)
         {
-            _map = p1;
+            _map = map;
         }
 
-        protected override int GetColor(int p0)
+        protected override int GetColor(int clusterSize)
         {
             return ColorHelper.GetColorFromHex(ColourConstants.ClusterColor).ToArgb();
         }
 
-        protected override void OnBeforeClusterItemRendered(Java.Lang.Object p0, MarkerOptions p1)
+        protected override void OnBeforeClusterItemRendered(Java.Lang.Object clusterItem, MarkerOptions markerOptions)
         {
             // The base method is called first so that the group icon replaces the one it sets.
-            base.OnBeforeClusterItemRendered(p0, p1);
+            base.OnBeforeClusterItemRendered(clusterItem, markerOptions);
 
-            if (p0 is MyClusterItem item)
+            if (clusterItem is MyClusterItem item)
             {
-                p1.SetIcon(item.BitmapDescriptor);
+                markerOptions.SetIcon(item.BitmapDescriptor);
             }
         }
 
-        protected override bool ShouldRenderAsCluster(ICluster p0)
+        protected override bool ShouldRenderAsCluster(ICluster cluster)
         {
             // A cluster also needs more items than the renderer's minimum. Past zoom 17.75, every
             // item is drawn on its own so nearby listings can be tapped.
-            return p0.Size > MinClusterSize && _lastZoom <= MaxClusterZoom;
+            return cluster.Size > MinClusterSize && _lastZoom <= MaxClusterZoom;
         }
 
-        public override void OnClustersChanged(ICollection p0)
+        public override void OnClustersChanged(ICollection clusters)
         {
             // The zoom is cached before the base class renders, because ShouldRenderAsCluster
             // reads it during the render that follows.
             _lastZoom = _map.CameraPosition.Zoom;
-            base.OnClustersChanged(p0);
+            base.OnClustersChanged(clusters);
         }
     }
 }
