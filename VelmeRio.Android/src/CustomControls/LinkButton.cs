@@ -75,7 +75,7 @@ namespace CustomControls
             _button = new Button(Context)
             {
                 Text = _text,
-                TextSize = (15),
+                TextSize = 15,
                 Ellipsize = TextUtils.TruncateAt.End,
                 Background = this.Resources.GetDrawable(Resource.Drawable.link_button_background)
             };
@@ -103,7 +103,7 @@ namespace CustomControls
             _iconView.SetImageResource(_iconResId);
             // The button's AlignTop and AlignBottom rules refer to this id, so it must be set
             // before they are added.
-            _iconView.Id = (1337);
+            _iconView.Id = 1337;
 
             RelativeLayout.LayoutParams buttonParameters = new RelativeLayout.LayoutParams(RelativeLayout.LayoutParams.WrapContent, RelativeLayout.LayoutParams.WrapContent);
             // These rules make the button as tall as the 45dp badge.

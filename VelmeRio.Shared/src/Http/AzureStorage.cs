@@ -12,15 +12,13 @@ namespace VelmeRio.Shared.Http
 		public static async Task<string> GetString(Guid id)
 		{
 			var url = UrlHelper.GetStorageUrlFor(id);
-			var response = await HttpClientHelper.MakeRequest(url).ConfigureAwait(false);
-			return response;
+			return await HttpClientHelper.MakeRequest(url).ConfigureAwait(false);
 		}
 
 		public static async Task<byte[]> GetByte(Guid id)
 		{
 			var url = UrlHelper.GetStorageUrlFor(id);
-			var response = await HttpClientHelper.MakeBinaryRequest(url).ConfigureAwait(false);
-			return response;
+			return await HttpClientHelper.MakeBinaryRequest(url).ConfigureAwait(false);
 		}
 	}
 }

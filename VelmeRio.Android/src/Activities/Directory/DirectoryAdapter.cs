@@ -70,7 +70,7 @@ namespace VelmeRio.Android.Activities.Directory
         {
             var item = this[position];
 
-            if (item is IBanner urlBanner)
+            if (item is IBanner)
             {
                 return (int)ViewType.Banner;
             }
@@ -150,11 +150,11 @@ namespace VelmeRio.Android.Activities.Directory
             var height = width * DeviceConstants.BannerRatio;
             imageView.LayoutParameters.Height = (int)height;
 
-            var blobId = (Guid?)banner.BlobId;
+            var blobId = banner.BlobId;
             // With no image id a recycled view's earlier image is cleared and none is loaded.
-            if (blobId != null && blobId != Guid.Empty)
+            if (blobId != Guid.Empty)
             {
-                var url = UrlHelper.GetStorageUrlFor(blobId.Value);
+                var url = UrlHelper.GetStorageUrlFor(blobId);
                 Glide.With(_context).Load(url).Into(imageView);
             }
             else

@@ -88,19 +88,14 @@ namespace VelmeRio.Android.Activities.Listing
         private async Task<float[]> PreLoadImages()
         {
             // All downloads run at once. The result array follows the order of Photos.
-            float[] heights = await Task.WhenAll(_listingDto.Photos.Select(p => PreLoadImage(p.ImageId)));
-            return heights;
+            return await Task.WhenAll(_listingDto.Photos.Select(p => PreLoadImage(p.ImageId)));
         }
 
         private void PreLoadImagesAsync()
         {
             // Downloads run off the UI thread. The continuation goes back to the context captured
             // when this method is called, because it changes views.
-            Task.Run(async () =>
-            {
-                var heights = await PreLoadImages();
-                return heights;
-            }).ContinueWith(t =>
+            Task.Run(PreLoadImages).ContinueWith(t =>
             {
                 // A failed download gives the fixed height of a video-only listing.
                 var heights = t.IsFaulted ? new float[] { _activity.DpToPx(DeviceConstants.DefaultVideoHeight) } : t.Result;

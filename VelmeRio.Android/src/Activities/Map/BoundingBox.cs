@@ -76,7 +76,6 @@ namespace VelmeRio.Android.Activities.Map
             boundsBuilder.Include(new LatLng(minMarker.Latitude, minMarker.Longitude));
             boundsBuilder.Include(new LatLng(myLocation.Latitude, myLocation.Longitude));
 
-            boundsBuilder.Build();
             var bounds = boundsBuilder.Build();
 
             var width = context.Resources.DisplayMetrics.WidthPixels;
@@ -87,8 +86,7 @@ namespace VelmeRio.Android.Activities.Map
 
             // Passing the screen size explicitly lets the update be built before the map view has
             // been laid out.
-            var cameraUpdate = CameraUpdateFactory.NewLatLngBounds(bounds, width, height, padding);
-            return cameraUpdate;
+            return CameraUpdateFactory.NewLatLngBounds(bounds, width, height, padding);
         }
     }
 }

@@ -97,8 +97,7 @@ namespace VelmeRio.Android.Activities.Map
         {
             // Groups that are switched off are drawn in grey instead of their own colour.
             var color = group.ShowMarkers ? group.BackgroundColor : _untoggledColor;
-            var drawable = MarkerIcon.GetMarkerDrawable(_activity, group.Image, sizePx, color);
-            return drawable;
+            return MarkerIcon.GetMarkerDrawable(_activity, group.Image, sizePx, color);
         }
     }
 }

@@ -12,9 +12,8 @@ namespace VelmeRio.Android.Helpers.AndroidImplementations
         /// </summary>
         public string Get()
         {
-            var versionName = Application.Context.PackageManager
+            return Application.Context.PackageManager
                 .GetPackageInfo(Application.Context.PackageName, 0).VersionName;
-            return versionName;
         }
     }
 }

@@ -13,8 +13,7 @@ namespace VelmeRio.Shared.Model.Extensions
 
         public static string BookmarkButtonText(this ListingDto listingDto, bool isBookmarked)
         {
-            var text = isBookmarked ? "Saved" : "Save";
-            return text;
+            return isBookmarked ? "Saved" : "Save";
         }
 
         /// <summary>
